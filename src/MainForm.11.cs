@@ -9,10 +9,7 @@ using System.Collections.Generic;
 using System.Security.Cryptography;
 
 using GV200MT.Component;
-using GV200MT.PopUp;
 
-using Messages = BSE.Windows.Forms.Messages;
-using StatusBarPanel = BSE.Windows.Forms.StatusBarPanel;
 
 namespace GV200MT
 {

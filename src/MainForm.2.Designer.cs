@@ -1,3 +1,5 @@
+using GV200MT.Component;
+
 namespace GV200MT
 {
     partial class MainForm

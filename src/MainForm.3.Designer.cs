@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using DataGridViewAutoFilter;
-using GV200MT.Class;
 using GV200MT.Component;
 using IPAddressControlLib;
 using BSE.Windows.Forms;

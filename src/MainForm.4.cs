@@ -150,6 +150,12 @@ namespace GV200MT
             SetWindowTitle("Jamming Detection");
         }
 
+        private void LL_GTURT_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            TC_MainLayout.SelectedTab = TP_GTURT;
+            SetWindowTitle("Second Serial Port Setting");
+        }
+
         private void LL_GTFSC_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             TC_MainLayout.SelectedTab = TP_GTFSC;

@@ -4,10 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using GV200MT.Component;
-using GV200MT.Objects;
-using GV200MT.Software;
-using GV200MT.Methond;
-using ODBC;
 
 
 namespace GV200MT
