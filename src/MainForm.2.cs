@@ -360,8 +360,11 @@ namespace GV200MT
             this.spCOM = new System.IO.Ports.SerialPort(this.strPortName, int.Parse(this.strBaudRate), parityMode, iDataBits, stopBits);
             this.spCOM.Encoding = Encoding.ASCII;
             // A threshold of 1 raises DataReceived as soon as any byte arrives; sentence framing
-            // is left to myParser.
-            this.spCOM.ReceivedBytesThreshold = 1;
+            // is left to myParser. Mono has no threshold (MonoSerialPortEvents).
+            if (!MonoSerialPortEvents.IsMono)
+            {
+                this.spCOM.ReceivedBytesThreshold = 1;
+            }
             // WriteLine in SendData ends every command with a bare carriage return.
             this.spCOM.NewLine = "\r";
             this.spCOM.RtsEnable = true;
@@ -373,6 +376,7 @@ namespace GV200MT
                 // Cleared before Open so that data arriving right after opening is not discarded.
                 m_IsTryToClosePort = false;
                 this.spCOM.Open();
+                MonoSerialPortEvents.Start(this.spCOM);
 
                 if (!this.spCOM.IsOpen)
                 {

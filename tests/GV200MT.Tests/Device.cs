@@ -27,7 +27,7 @@ namespace GV200MT.Tests
 
         public void Dispose()
         {
-            Process.Start("pkill", "-TERM -P " + this.socat.Id).WaitForExit();
+            Process.Start("kill", "-TERM " + this.socat.Id).WaitForExit();
             this.socat.WaitForExit(5000);
             Ui.Pump(() => !File.Exists(Port));
         }

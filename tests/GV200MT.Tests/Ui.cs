@@ -18,6 +18,7 @@ namespace GV200MT.Tests
         public readonly MainForm Form;
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.Yes;
+        public string FileName;
         private readonly System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer();
         private readonly string port;
 
@@ -46,6 +47,13 @@ namespace GV200MT.Tests
                 {
                     Get<ComboBox>(dialog, "CB_PortName").SelectedItem = this.port;
                     Get<Button>(dialog, "btnOK").PerformClick();
+                }
+                else if (dialog.GetType().Name == "DialogForm" && dialog.Visible)
+                {
+                    // Mono's file dialog: the name is typed and Open/Save clicked.
+                    var fileDialog = Get<FileDialog>(dialog, "owner");
+                    Get<ComboBox>(fileDialog, "fileNameComboBox").Text = this.FileName;
+                    Get<Button>(fileDialog, "openSaveButton").PerformClick();
                 }
                 else if (dialog is GVMessageBox && dialog.Visible)
                 {
