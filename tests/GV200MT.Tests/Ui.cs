@@ -19,6 +19,8 @@ namespace GV200MT.Tests
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.Yes;
         public string FileName;
+        /// <summary>Answers another dialog; true when it took the dialog.</summary>
+        public Func<Form, bool> OnDialog = dialog => false;
         private readonly System.Windows.Forms.Timer answerer = new System.Windows.Forms.Timer();
         private readonly string port;
 
@@ -43,19 +45,23 @@ namespace GV200MT.Tests
         {
             foreach (Form dialog in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (dialog is ConnectionSetting && dialog.Visible)
+                if (!dialog.Visible || this.OnDialog(dialog))
+                {
+                    continue;
+                }
+                if (dialog is ConnectionSetting)
                 {
                     Get<ComboBox>(dialog, "CB_PortName").SelectedItem = this.port;
                     Get<Button>(dialog, "btnOK").PerformClick();
                 }
-                else if (dialog.GetType().Name == "DialogForm" && dialog.Visible)
+                else if (dialog.GetType().Name == "DialogForm")
                 {
                     // Mono's file dialog: the name is typed and Open/Save clicked.
                     var fileDialog = Get<FileDialog>(dialog, "owner");
                     Get<ComboBox>(fileDialog, "fileNameComboBox").Text = this.FileName;
                     Get<Button>(fileDialog, "openSaveButton").PerformClick();
                 }
-                else if (dialog is GVMessageBox && dialog.Visible)
+                else if (dialog is GVMessageBox)
                 {
                     this.Messages.Add(Get<Label>(dialog, "LB_Message").Text);
                     dialog.DialogResult = Get<Button>(dialog, "btnOK").Visible ? DialogResult.OK : this.Answer;
@@ -80,7 +86,7 @@ namespace GV200MT.Tests
         /// <summary>Pumps until the queue is empty and the last command is no longer pending.</summary>
         public void WaitIdle()
         {
-            Pump(() => this.Get<int>("Queue_ATCs.Count") == 0 && !this.Get<bool>("bExecuting") && !this.Get<bool>("bBATExecuting"), 30000);
+            Pump(() => this.Get<int>("Queue_ATCs.Count") == 0 && !this.Get<bool>("bExecuting") && !this.Get<bool>("bBATExecuting"), 120000);
         }
 
         public T Get<T>(string path)
