@@ -31,6 +31,7 @@ namespace GV200MT.Tests
             Program.bAutoShowQuickSettingWizard = false;
             Program.bEnableSlowClockControl = false;
             Program.strPassword = "gv200";
+            Program.iCmdIndex = 0;
             Properties.Settings.Default.HiddenPromptAfterFinished = false;
             this.answerer.Interval = 50;
             this.answerer.Tick += this.AnswerDialogs;
@@ -107,9 +108,12 @@ namespace GV200MT.Tests
 
         public object Call(string method, params object[] args)
         {
+            // The overload whose parameters fit the arguments, the closest one first.
             var m = typeof(MainForm).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .First(x => x.Name == method && x.GetParameters().Length == args.Length
-                    && x.GetParameters().Zip(args, (p, a) => a == null || p.ParameterType.IsInstanceOfType(a)).All(ok => ok));
+                .Where(x => x.Name == method && x.GetParameters().Length == args.Length
+                    && x.GetParameters().Zip(args, (p, a) => a == null || p.ParameterType.IsInstanceOfType(a)).All(ok => ok))
+                .OrderByDescending(x => x.GetParameters().Zip(args, (p, a) => a != null && p.ParameterType == a.GetType()).Count(exact => exact))
+                .First();
             return m.Invoke(this.Form, args);
         }
 
