@@ -808,8 +808,8 @@ namespace GV200MT
                     LVI_lastVisible = lvi;
                 }
 
-                // Unknown leaves the command pending. Any other status, including Executing, ends
-                // it and resets the timeout.
+                // Unknown (the same value as Executing and Running) leaves the command pending. Any
+                // other status ends it and resets the timeout.
                 if (cmdStatus != CommandStatus.Unknown)
                 {
                     iCommandTimeout = Program.COMMAND_TIMEOUT;

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -19,6 +20,9 @@ namespace GV200MT.Tests
                 var apn = ui.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting");
                 apn.Text = "typed";
                 ui.Messages.Clear();
+                // No hotkey without user32: the toolbar button opens the view.
+                Ui.Raise(ui.Form, "OnActivated", EventArgs.Empty);
+                Assert.True(ui.Get<ToolStripButton>("TSB_ShowRawView").Available);
                 ui.Click("TSB_ShowRawView_Click");
                 var view = ui.Get<RawComView>("rcvForm");
                 Assert.True(view.Visible);

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using GV200MT.Component;
 using Xunit;
@@ -12,12 +11,6 @@ namespace GV200MT.Tests
     /// </summary>
     public class FormRulesTests
     {
-        private static void Raise(Control control, string onEvent, EventArgs e)
-        {
-            control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
-                .Invoke(control, new object[] { e });
-        }
-
         [Theory]
         [InlineData("CB_CheckAll_ReportMask_GB_GTFRI_OtherSetting", "CLB_ReportMask_GB_GTFRI_OtherSetting")]
         [InlineData("CB_CheckAll_DayOfWork_GB_GTOWH_BasicSetting", "CLB_DayOfWork_GB_GTOWH_BasicSetting")]
@@ -33,9 +26,9 @@ namespace GV200MT.Tests
                 var box = ui.Get<CheckBox>(checkAll);
                 var clb = ui.Get<CheckedListBox>(list);
                 Assert.NotEqual(0, clb.Items.Count);
-                Raise(box, "OnClick", EventArgs.Empty);
+                Ui.Raise(box, "OnClick", EventArgs.Empty);
                 Assert.Equal(clb.Items.Count, clb.CheckedIndices.Count);
-                Raise(box, "OnClick", EventArgs.Empty);
+                Ui.Raise(box, "OnClick", EventArgs.Empty);
                 Assert.Equal(0, clb.CheckedIndices.Count);
             }
         }

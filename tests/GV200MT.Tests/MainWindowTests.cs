@@ -9,12 +9,6 @@ namespace GV200MT.Tests
 {
     public class MainWindowTests
     {
-        private static void Raise(Control control, string onEvent, EventArgs e)
-        {
-            control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
-                .Invoke(control, new object[] { e });
-        }
-
         [Fact]
         public void StartShowsComSettingsAndCancelClosesTheWindow()
         {
@@ -63,10 +57,14 @@ namespace GV200MT.Tests
                     var link = (LinkLabel)field.GetValue(ui.Form);
                     string name = field.Name.Substring(3);
                     string expected = names.Select(n => n.Split(':')).Where(n => n[0] == name).Select(n => n[1]).FirstOrDefault() ?? name;
-                    Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+                    Ui.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
                     Assert.Equal(expected, tabs.SelectedTab.Text);
                     Assert.Equal("TP_" + expected, tabs.SelectedTab.Name);
                 }
+                // The tooltips of Config/MetaData.
+                var apn = ui.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting");
+                Assert.Equal("APN", apn.Tag);
+                Assert.NotEmpty(ui.Get<ToolTip>("TT_Main").GetToolTip(apn));
             }
         }
 
@@ -80,10 +78,10 @@ namespace GV200MT.Tests
                 var below = ui.Get<CollapsableGroup>("GB_GTQSS_BackendServerSetting");
                 int height = group.Height, top = below.Top;
                 var bar = Ui.Get<Label>(group, "LB_CaptionBar");
-                Raise(bar, "OnClick", EventArgs.Empty);
+                Ui.Raise(bar, "OnClick", EventArgs.Empty);
                 Assert.Equal(bar.Height, group.Height);
                 Assert.Equal(top - height + bar.Height, below.Top);
-                Raise(bar, "OnClick", EventArgs.Empty);
+                Ui.Raise(bar, "OnClick", EventArgs.Empty);
                 Assert.Equal(height, group.Height);
                 Assert.Equal(top, below.Top);
             }

@@ -123,6 +123,13 @@ namespace GV200MT.Tests
             this.Call(handler, this.Form, EventArgs.Empty);
         }
 
+        /// <summary>Raises a control's event as the window system does.</summary>
+        public static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
+        }
+
         public static T Get<T>(object owner, string name)
         {
             return (T)Member(owner, name);
