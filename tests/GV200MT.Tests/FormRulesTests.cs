@@ -25,11 +25,11 @@ namespace GV200MT.Tests
             {
                 var box = ui.Get<CheckBox>(checkAll);
                 var clb = ui.Get<CheckedListBox>(list);
-                Assert.NotEqual(0, clb.Items.Count);
+                Assert.NotEmpty(clb.Items);
                 Ui.Raise(box, "OnClick", EventArgs.Empty);
                 Assert.Equal(clb.Items.Count, clb.CheckedIndices.Count);
                 Ui.Raise(box, "OnClick", EventArgs.Empty);
-                Assert.Equal(0, clb.CheckedIndices.Count);
+                Assert.Empty(clb.CheckedIndices);
             }
         }
 
