@@ -27,6 +27,10 @@ namespace GV200MT.Tests
 
         public void Dispose()
         {
+            if (this.socat.HasExited)
+            {
+                return;
+            }
             Process.Start("kill", "-TERM " + this.socat.Id).WaitForExit();
             this.socat.WaitForExit(5000);
             Ui.Pump(() => !File.Exists(Port));

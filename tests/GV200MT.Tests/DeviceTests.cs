@@ -25,7 +25,7 @@ namespace GV200MT.Tests
         [Fact]
         public void ConnectReadsIdentityAndTheToolbarTogglesTheConnection()
         {
-            var device = new Device();
+            using (var device = new Device())
             using (var ui = new Ui(Device.Port))
             {
                 ui.WaitIdle();
