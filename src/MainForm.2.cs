@@ -113,6 +113,8 @@ namespace GV200MT
             rcvForm.Opacity = 0;
             rcvForm.Show();
             rcvForm.Hide();
+            // Where the Ctrl+L hotkey can't be registered, the toolbar button opens the raw view.
+            this.TSB_ShowRawView.Visible = !HotKey.RegisterHotKey(this.Handle, 100, HotKey.KeyModifiers.Ctrl, Keys.L);
 
             strPortName = Settings.Default.LastOpenComPort;
 
@@ -208,9 +210,8 @@ namespace GV200MT
 
         private void MainForm_Activated(object sender, EventArgs e)
         {
-            // Id 100 must match the case in WndProc and the id in UnregisterHotKey. Where the
-            // hotkey can't be registered, the toolbar button opens the raw view.
-            this.TSB_ShowRawView.Visible |= !HotKey.RegisterHotKey(this.Handle, 100, HotKey.KeyModifiers.Ctrl, Keys.L);
+            // Id 100 must match the case in WndProc and the id in UnregisterHotKey.
+            HotKey.RegisterHotKey(this.Handle, 100, HotKey.KeyModifiers.Ctrl, Keys.L);
         }
         private void MainForm_Leave(object sender, EventArgs e)
         {

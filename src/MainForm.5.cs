@@ -711,13 +711,13 @@ namespace GV200MT
                         System.Windows.Forms.CheckedListBox.ObjectCollection chklstResponseMask = CLB_ResponseMask_GB_GTHRM_MaskSettings.Items;
                         for (int i = 0; i < chklstResponseMask.Count; i++)
                         {
-                            CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((responsemask & (1 << i)) > 0));
+                            CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((responsemask & (1 << i)) != 0));
                         }
                         uint eventmask2 = Convert.ToUInt32(body[6], 16);
                         System.Windows.Forms.CheckedListBox.ObjectCollection chklstEventMask = CLB_EventMask_GB_GTHRM_MaskSettings.Items;
                         for (int i = 0; i < chklstEventMask.Count; i++)
                         {
-                            CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((eventmask2 & (1 << i)) > 0));
+                            CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((eventmask2 & (1 << i)) != 0));
                         }
                         int informationmask = Convert.ToInt32(body[7], 16);
                         System.Windows.Forms.CheckedListBox.ObjectCollection chklstInfoMask = CLB_InformationMask_GB_GTHRM_MaskSettings.Items;
@@ -798,6 +798,7 @@ namespace GV200MT
                 // command log only.
                 if (body.Length >= 2)
                 {
+                    Program.Device_ProtocolVer = body[0];
                     this.UpdateCurrentStatus(body[1], body[0], "");
                 }
             }

@@ -872,13 +872,13 @@ namespace GV200MT
 									ListBox.ObjectCollection hrmres = CLB_ResponseMask_GB_GTHRM_MaskSettings.Items;
 									for (int maskIndex = 0; maskIndex < hrmres.Count; maskIndex++)
 									{
-										CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intBuffInterval1 & (0x0001 << maskIndex)) > 0));
+										CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intBuffInterval1 & (0x0001 << maskIndex)) != 0));
 									}
 									int intBuffInterval2 = Convert.ToInt32(xmlCommandNode.Attributes["EventMask"].InnerText, 16);
 									ListBox.ObjectCollection hrmeve = CLB_EventMask_GB_GTHRM_MaskSettings.Items;
 									for (int maskIndex = 0; maskIndex < hrmeve.Count; maskIndex++)
 									{
-										CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intBuffInterval2 & (0x0001 << maskIndex)) > 0));
+										CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intBuffInterval2 & (0x0001 << maskIndex)) != 0));
 									}
 									int intBuffInterval3 = Convert.ToInt32(xmlCommandNode.Attributes["InformationMask"].InnerText, 16);
 									ListBox.ObjectCollection hrmpre = CLB_InformationMask_GB_GTHRM_MaskSettings.Items;

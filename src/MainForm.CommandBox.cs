@@ -9,8 +9,8 @@ namespace GV200MT
         #region Command box
         /// <summary>
         /// Builds the write command of the page named cmdHead from its fields, keeps it in
-        /// dicCommandList and shows it in TB_Command. Field k of the write is what
-        /// UpdateReadDataInner reads from body[k + 1]; the fields it skips stay empty.
+        /// dicCommandList and shows it in TB_Command when it is the shown page's. Field k of the
+        /// write is what UpdateReadDataInner reads from body[k + 1]; the fields it skips stay empty.
         /// reserved is null or { sender, e } of the input event; nouse is not used.
         /// </summary>
         private void UpdateCommandBoxInner(object cmdHead, object reserved, object nouse)
@@ -239,7 +239,10 @@ namespace GV200MT
             {
                 this.dicCommandList[command] = text;
             }
-            this.TB_Command.Text = text;
+            if (command == this.TC_MainLayout.SelectedTab.Text)
+            {
+                this.TB_Command.Text = text;
+            }
         }
 
         /// <summary>

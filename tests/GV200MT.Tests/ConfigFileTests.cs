@@ -39,11 +39,13 @@ namespace GV200MT.Tests
                 ui.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting").Text = "apn.saved";
                 ui.Get<ComboBox>("CB_Mode_GB_GTFRI_BasicSetting").SelectedIndex = 1;
                 ui.Get<CheckedListBox>("CLB_EventMask_GB_GTCFG_MaskSetting").SetItemChecked(5, true);
+                ui.Get<CheckedListBox>("CLB_ResponseMask_GB_GTHRM_MaskSettings").SetItemChecked(31, true);
                 string file = Save(ui);
 
                 ui.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting").Text = "other";
                 ui.Get<ComboBox>("CB_Mode_GB_GTFRI_BasicSetting").SelectedIndex = 0;
                 ui.Get<CheckedListBox>("CLB_EventMask_GB_GTCFG_MaskSetting").SetItemChecked(5, false);
+                ui.Get<CheckedListBox>("CLB_ResponseMask_GB_GTHRM_MaskSettings").SetItemChecked(31, false);
                 ui.Set("READDATA_GTIOB_ITEM_LIST", new READDATA_GTIOB_ITEM[4]);
                 ui.Set("READDATA_GTGEO_ITEM_LIST", new READDATA_GTGEO_ITEM[5]);
                 Load(ui, file);
@@ -52,6 +54,7 @@ namespace GV200MT.Tests
                 Assert.Equal("apn.saved", ui.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting").Text);
                 Assert.Equal(1, ui.Get<ComboBox>("CB_Mode_GB_GTFRI_BasicSetting").SelectedIndex);
                 Assert.True(ui.Get<CheckedListBox>("CLB_EventMask_GB_GTCFG_MaskSetting").GetItemChecked(5));
+                Assert.True(ui.Get<CheckedListBox>("CLB_ResponseMask_GB_GTHRM_MaskSettings").GetItemChecked(31));
                 var iob = ui.Get<READDATA_GTIOB_ITEM[]>("READDATA_GTIOB_ITEM_LIST")[2];
                 Assert.Equal(new[] { 2, 2, 9 }, new[] { iob.IOBID, iob.TriggerMask, iob.SamplePeriod });
                 var geo = ui.Get<READDATA_GTGEO_ITEM[]>("READDATA_GTGEO_ITEM_LIST")[3];

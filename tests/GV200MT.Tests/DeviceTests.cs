@@ -33,10 +33,14 @@ namespace GV200MT.Tests
                     ui.Get<ToolStripStatusLabel>("TSSB_CurrentStatus").Text);
                 Assert.StartsWith("AT+GTBSI=gv200,internet,", ui.Get<Dictionary<string, string>>("dicCommandList")["GTBSI"]);
                 Assert.False(ui.Get<ToolStripButton>("TSB_WarningCount").Available);
+                Open(ui, "GTCFG");
                 ui.Click("TSB_SwitchConnection_Click");
                 Assert.Null(ui.Get<SerialPort>("spCOM"));
                 ui.Click("TSB_SwitchConnection_Click");
                 Assert.True(ui.Get<SerialPort>("spCOM").IsOpen);
+                ui.WaitIdle();
+                // The reconnect's GTBSI read leaves the shown page's command in the box.
+                Assert.StartsWith("AT+GTCFG=", ui.Get<TextBox>("TB_Command").Text);
 
                 device.Dispose();
                 ui.Click("TSB_SwitchConnection_Click");
@@ -189,6 +193,7 @@ namespace GV200MT.Tests
                 ui.Click("TSSB_ExecuteAll_Click");
                 ui.WaitIdle();
                 Assert.Equal("Write all settings successfully.", ui.Messages.Last());
+                Assert.Contains("Protocol Version is 020105", ui.Get<ToolStripStatusLabel>("TSSB_CurrentStatus").Text);
                 var writes = LogTexts(ui).Where(t => t.StartsWith("Write GT")).ToList();
                 Assert.Equal(27 - 2 + 4 + 5, writes.Count);
                 Assert.Equal(writes.Count, writes.Distinct().Count());

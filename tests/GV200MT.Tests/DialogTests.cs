@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -21,7 +20,6 @@ namespace GV200MT.Tests
                 apn.Text = "typed";
                 ui.Messages.Clear();
                 // No hotkey without user32: the toolbar button opens the view.
-                Ui.Raise(ui.Form, "OnActivated", EventArgs.Empty);
                 Assert.True(ui.Get<ToolStripButton>("TSB_ShowRawView").Available);
                 ui.Click("TSB_ShowRawView_Click");
                 var view = ui.Get<RawComView>("rcvForm");

@@ -13,7 +13,7 @@ namespace GV200MT.Tests
         public void StartShowsComSettingsAndCancelClosesTheWindow()
         {
             Program.bAutoShowConnectionSetting = true;
-            bool bMainOpen = false;
+            bool bMainOpen = false, bRawViewButton = false;
             var timer = new Timer { Interval = 100 };
             var guard = DateTime.Now.AddSeconds(30);
             timer.Tick += (s, e) =>
@@ -23,6 +23,8 @@ namespace GV200MT.Tests
                 {
                     timer.Stop();
                     bMainOpen = Application.OpenForms.OfType<MainForm>().Any();
+                    // No window manager raises Activated here: the start reveals the button.
+                    bRawViewButton = Ui.Get<ToolStripButton>(Application.OpenForms.OfType<MainForm>().First(), "TSB_ShowRawView").Available;
                     dialog.DialogResult = DialogResult.Cancel;
                 }
                 else if (DateTime.Now > guard)
@@ -34,6 +36,7 @@ namespace GV200MT.Tests
             timer.Start();
             typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             Assert.True(bMainOpen);
+            Assert.True(bRawViewButton);
             // Mono leaves a form closed during Load in OpenForms, disposed.
             foreach (var main in Application.OpenForms.OfType<MainForm>().ToList())
             {
