@@ -305,6 +305,13 @@ namespace GV200MT
             {
                 if (this.spCOM.IsOpen)
                 {
+                    // The receive handler stops taking data, and one that waits in Invoke for this
+                    // thread is let finish before Close waits for it.
+                    this.m_IsTryToClosePort = true;
+                    while (this.m_IsReceiving)
+                    {
+                        Application.DoEvents();
+                    }
                     try
                     {
                         // Exceptions are only logged, so the state reset below always runs once
@@ -440,6 +447,12 @@ namespace GV200MT
         #region Momitor USB Status
         private void MEW_WatchDeletion_EventArrived(object sender, EventArrivedEventArgs e)
         {
+            // WMI raises the event on its own thread; the port and the controls belong to the UI thread.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new EventArrivedEventHandler(this.MEW_WatchDeletion_EventArrived), sender, e);
+                return;
+            }
             if (FormCS != null)
             {
                 FormCS.RefreshCOMPort();
@@ -447,7 +460,7 @@ namespace GV200MT
             // The deletion event fires for any USB device. The connection is dropped only if the
             // open port's name is no longer listed.
             string[] ports = SerialPort.GetPortNames();
-            bool bPortPulled = true;
+            bool bPortPulled = this.spCOM != null;
             foreach (string p in ports)
             {
                 if (p == this.strPortName)
@@ -459,7 +472,6 @@ namespace GV200MT
             if (bPortPulled)
             {
                 this.DisposeComPort();
-                // Repeated because DisposeComPort updates the status only when spCOM was non-null.
                 this.UpdateCurrentStatus("", "", "");
                 this.NI_Main.BalloonTipText = "The USB wire is pulled out, we lost the connection";
                 this.NI_Main.BalloonTipIcon = ToolTipIcon.Error;
@@ -469,6 +481,11 @@ namespace GV200MT
 
         private void MEW_WatchCreation_EventArrived(object sender, EventArrivedEventArgs e)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new EventArrivedEventHandler(this.MEW_WatchCreation_EventArrived), sender, e);
+                return;
+            }
             if (FormCS != null)
             {
                 FormCS.RefreshCOMPort();
@@ -487,6 +504,7 @@ namespace GV200MT
             {
                 return;
             }
+            this.m_IsReceiving = true;
             string strMessage = "";
             if (e.EventType == System.IO.Ports.SerialData.Chars)
             {
@@ -554,6 +572,7 @@ namespace GV200MT
                     Program.WriteSystemLog(exc);
                 }
             }
+            this.m_IsReceiving = false;
         }
 
         #endregion

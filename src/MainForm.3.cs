@@ -87,6 +87,7 @@ namespace GV200MT
                     // skip straight to ReadVersion.
                     if (Program.bEnableSlowClockControl)
                     {
+                        atc.Step = CommandStep.Init;
                         res = this.SendData(atc.Command[(int)CommandStep.Init]);
                         TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL_CLOCK; 
                     }

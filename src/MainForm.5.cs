@@ -114,7 +114,7 @@ namespace GV200MT
                             // fewer for a one-to-one mapping.
                             CLB_ReportItemsMask_GB_GTCFG_MaskSetting.SetItemChecked(i, ((reportitemsmask & (1 << i)) > 0));
                         }
-                        CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex = int.Parse(body[9]);
+                        CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex = int.Parse(body[10]);
                         int eventmask = Convert.ToInt32(body[11], 16);
                         System.Windows.Forms.CheckedListBox.ObjectCollection chklstEventItems = CLB_EventMask_GB_GTCFG_MaskSetting.Items;
                         for (int i = 0; i < chklstEventItems.Count; i++)
@@ -160,12 +160,12 @@ namespace GV200MT
                         // <output4_active_level>,<output4_enable_default_status>,<output4_on_duration>,<output4_toggle_times>
                         NUD_Duration_Output1_GB_GTOUT_MainSetting.Value = int.Parse(body[4]);
                         NUD_ToggleTimes_Output1_GB_GTOUT_MainSetting.Value = int.Parse(body[5]);
-                        NUD_Duration_Output2_GB_GTOUT_MainSetting.Value = int.Parse(body[7]);
-                        NUD_ToggleTimes_Output2_GB_GTOUT_MainSetting.Value = int.Parse(body[8]);
-                        NUD_Duration_Output3_GB_GTOUT_MainSetting.Value = int.Parse(body[10]);
-                        NUD_ToggleTimes_Output3_GB_GTOUT_MainSetting.Value = int.Parse(body[11]);
-                        NUD_Duration_Output4_GB_GTOUT_MainSetting.Value = int.Parse(body[13]);
-                        NUD_ToggleTimes_Output4_GB_GTOUT_MainSetting.Value = int.Parse(body[14]);
+                        NUD_Duration_Output2_GB_GTOUT_MainSetting.Value = int.Parse(body[8]);
+                        NUD_ToggleTimes_Output2_GB_GTOUT_MainSetting.Value = int.Parse(body[9]);
+                        NUD_Duration_Output3_GB_GTOUT_MainSetting.Value = int.Parse(body[12]);
+                        NUD_ToggleTimes_Output3_GB_GTOUT_MainSetting.Value = int.Parse(body[13]);
+                        NUD_Duration_Output4_GB_GTOUT_MainSetting.Value = int.Parse(body[16]);
+                        NUD_ToggleTimes_Output4_GB_GTOUT_MainSetting.Value = int.Parse(body[17]);
                         break;
                     case "GTAIS":
                         // Because all switch sections share one declaration space, this variable

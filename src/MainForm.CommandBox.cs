@@ -41,7 +41,7 @@ namespace GV200MT
                     text = this.WriteCommand(command, this.TB_NewPassword_GB_GTCFG_OtherSetting.Text, this.TB_DeviceName_GB_GTCFG_OtherSetting.Text,
                         Bit(this.CB_ODOEnable_GB_GTCFG_OdographSetting), this.NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value, Bit(this.CB_GPSOnNeed_GB_GTCFG_BooleanSetting),
                         this.CLB_GSMReport_GB_GTCFG_OtherFunctionSettings.SelectedIndex, this.CheckedMask(this.CLB_ReportItemsMask_GB_GTCFG_MaskSetting, reserved).ToString("X"),
-                        this.CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex, "", this.CheckedMask(this.CLB_EventMask_GB_GTCFG_MaskSetting, reserved).ToString("X"),
+                        "", this.CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex, this.CheckedMask(this.CLB_EventMask_GB_GTCFG_MaskSetting, reserved).ToString("X"),
                         Bit(this.CB_BackupBatteryOn_GB_GTCFG_BooleanSetting), Bit(this.CB_LEDOn_GB_GTCFG_BooleanSetting), Bit(this.CB_InfoReportEnable_GB_GTCFG_OtherSetting),
                         this.NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value, this.CB_LocationByCall_GB_GTCFG_BooleanSetting.SelectedIndex,
                         this.CB_EchoSuppression_GB_GTCFG_OtherSetting.SelectedIndex + 1, this.CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting.SelectedIndex,
@@ -171,9 +171,9 @@ namespace GV200MT
                     break;
                 case "GTOUT":
                     text = this.WriteCommand(command, "", "", this.NUD_Duration_Output1_GB_GTOUT_MainSetting.Value, this.NUD_ToggleTimes_Output1_GB_GTOUT_MainSetting.Value,
-                        "", this.NUD_Duration_Output2_GB_GTOUT_MainSetting.Value, this.NUD_ToggleTimes_Output2_GB_GTOUT_MainSetting.Value,
-                        "", this.NUD_Duration_Output3_GB_GTOUT_MainSetting.Value, this.NUD_ToggleTimes_Output3_GB_GTOUT_MainSetting.Value,
-                        "", this.NUD_Duration_Output4_GB_GTOUT_MainSetting.Value, this.NUD_ToggleTimes_Output4_GB_GTOUT_MainSetting.Value);
+                        "", "", this.NUD_Duration_Output2_GB_GTOUT_MainSetting.Value, this.NUD_ToggleTimes_Output2_GB_GTOUT_MainSetting.Value,
+                        "", "", this.NUD_Duration_Output3_GB_GTOUT_MainSetting.Value, this.NUD_ToggleTimes_Output3_GB_GTOUT_MainSetting.Value,
+                        "", "", this.NUD_Duration_Output4_GB_GTOUT_MainSetting.Value, this.NUD_ToggleTimes_Output4_GB_GTOUT_MainSetting.Value);
                     break;
                 case "GTIDL":
                     text = this.WriteCommand(command, this.CB_Mode_GB_GTIDL_BasicSetting.SelectedIndex, this.NUD_TimeToStationary_GB_GTIDL_BasicSetting.Value,

@@ -1,5 +1,6 @@
 using System;
 using System.Management;
+using System.Security;
 using System.Windows.Forms;
 
 namespace GV200MT
@@ -40,26 +41,26 @@ namespace GV200MT
                 // file can be matched to the device and firmware it came from. Each command below
                 // becomes one child element of this root.
                 SWriter.WriteLine(string.Format("<Commands Password=\"{0}\" SoftwareName=\"{1}\" SoftwareVer=\"{2}\" FirmwareSubVersion=\"{3}\" DeviceSubVersion=\"{4}\" DeviceAVer=\"{5}\" DeviceVVer=\"{6}\" DeviceIMEI=\"{7}\" DeviceMInfo=\"{8}\">",
-                    Program.strPassword, Program.SOFTWARE_NAME, Program.SOFTWARE_VER,StringArrayToString(Program.FIRMWARE_SubVersion),Program.Device_SubVersion,Program.Device_AVer,Program.Device_VVer,Program.Device_IMEI,Program.Device_MInfo
+                    SecurityElement.Escape(Program.strPassword), Program.SOFTWARE_NAME, Program.SOFTWARE_VER,StringArrayToString(Program.FIRMWARE_SubVersion),Program.Device_SubVersion,Program.Device_AVer,Program.Device_VVer,Program.Device_IMEI,Program.Device_MInfo
                     ));
 
                 /*GPRS*/
-                SWriter.WriteLine(string.Format("<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\"/>", TB_APN_GB_GTBSI_GPRSSetting.Text, TB_APNUserName_GB_GTBSI_GPRSSetting.Text, TB_APNPassword_GB_GTBSI_GPRSSetting.Text));
+                SWriter.WriteLine(string.Format("<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\"/>", SecurityElement.Escape(TB_APN_GB_GTBSI_GPRSSetting.Text), SecurityElement.Escape(TB_APNUserName_GB_GTBSI_GPRSSetting.Text), SecurityElement.Escape(TB_APNPassword_GB_GTBSI_GPRSSetting.Text)));
 
                 /*GTSRI*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTSRI\" ReportMode=\"{0}\" BufferMode=\"{1}\" MainServerIP=\"{2}\" MainServerPort=\"{3}\" BackupServerIP=\"{4}\" BackupServerPort=\"{5}\" SMSGateway=\"{6}\" HeartbeatInterval=\"{7}\" SACKEnable=\"{8}\" ProtocolFormat=\"{9}\"/>",
                     CB_ReportMode_GB_GTSRI_BasicSetting.SelectedIndex, CB_BufferMode_GB_GTSRI_OtherSetting.SelectedIndex
-                    , TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text, NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Value
+                    , SecurityElement.Escape(TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text), NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Value
                     , IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.Text, NUD_BackupServerPort_GB_GTSRI_BackendServerSetting.Value
-                    , TB_SMSGateway_GB_GTSRI_OtherSetting.Text, NUD_HeartbeatInterval_GB_GTSRI_OtherSetting.Value
+                    , SecurityElement.Escape(TB_SMSGateway_GB_GTSRI_OtherSetting.Text), NUD_HeartbeatInterval_GB_GTSRI_OtherSetting.Value
                     , (CB_SACKEnable_GB_GTSRI_OtherSetting.Checked) ? (1) : (0), CB_ProtocolFormat_GB_GTSRI_OtherSetting.SelectedIndex));
 
                 /*GTQSS*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTQSS\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" ReportMode=\"{3}\" BufferMode=\"{4}\" MainServerIP=\"{5}\" MainServerPort=\"{6}\" BackupServerIP=\"{7}\" BackupServerPort=\"{8}\" SMSGateway=\"{9}\" HeartbeatInterval=\"{10}\" SACKEnable=\"{11}\" ProtocolFormat=\"{12}\"/>",
-                    TB_APN_GB_GTQSS_GPRSSetting.Text, TB_APNUserName_GB_GTQSS_GPRSSetting.Text,TB_APNPassword_GB_GTQSS_GPRSSetting.Text,CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex,CB_BufferMode_GB_GTQSS_OtherSetting.SelectedIndex
-                    , TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text, NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value
+                    SecurityElement.Escape(TB_APN_GB_GTQSS_GPRSSetting.Text), SecurityElement.Escape(TB_APNUserName_GB_GTQSS_GPRSSetting.Text),SecurityElement.Escape(TB_APNPassword_GB_GTQSS_GPRSSetting.Text),CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex,CB_BufferMode_GB_GTQSS_OtherSetting.SelectedIndex
+                    , SecurityElement.Escape(TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text), NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value
                     , IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Text, NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value
-                    , TB_SMSGateway_GB_GTQSS_OtherSetting.Text, NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value
+                    , SecurityElement.Escape(TB_SMSGateway_GB_GTQSS_OtherSetting.Text), NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value
                     , (CB_SACKEnable_GB_GTQSS_OtherSetting.Checked) ? (1) : (0), CB_ProtocolFormat_GB_GTQSS_OtherSetting.SelectedIndex));
 
                 /*GTCFG*/
@@ -94,7 +95,7 @@ namespace GV200MT
                 // becomes "FF". EchoSuppression is saved as the selected index plus one, so the
                 // first entry is stored as 1. Check boxes are stored as 1 or 0.
                 SWriter.WriteLine(string.Format("<Command Type=\"GTCFG\" NewPassword=\"{0}\" DeviceName=\"{1}\" ODOEnable=\"{2}\" ODOInitialMileage=\"{3}\" GPSOnNeed=\"{4}\" ReportItemsMask=\"{5}\" PowerSavingEnable=\"{6}\" EventMask=\"{7}\" BackupBatteryOn=\"{8}\" LEDOn=\"{9}\" InfoReportEnable=\"{10}\" InfoReportInterval=\"{11}\" LocationByCall=\"{12}\" EchoSuppression=\"{13}\" BackupBatteryChargeMode=\"{14}\" FiveVOutputControl=\"{15}\" GSMReport=\"{16}\" MaximumCallTime=\"{17}\"/>",
-                    TB_NewPassword_GB_GTCFG_OtherSetting.Text, TB_DeviceName_GB_GTCFG_OtherSetting.Text, (CB_ODOEnable_GB_GTCFG_OdographSetting.Checked) ? (1) : (0), NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value, (CB_GPSOnNeed_GB_GTCFG_BooleanSetting.Checked) ? (1) : (0), ReportItemsMask.ToString("X"), CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex, EventMask.ToString("X"), (CB_BackupBatteryOn_GB_GTCFG_BooleanSetting.Checked) ? (1) : (0), (CB_LEDOn_GB_GTCFG_BooleanSetting.Checked) ? (1) : (0), (CB_InfoReportEnable_GB_GTCFG_OtherSetting.Checked) ? (1) : (0), NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value, CB_LocationByCall_GB_GTCFG_BooleanSetting.SelectedIndex, CB_EchoSuppression_GB_GTCFG_OtherSetting.SelectedIndex + 1, CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting.SelectedIndex, (CB_5VOutputControl_GB_GTCFG_BooleanSetting.Checked) ? (1) : (0), CLB_GSMReport_GB_GTCFG_OtherFunctionSettings.SelectedIndex, TB_MaximumCallTime_GB_GTCFG_OtherSetting.Text));
+                    SecurityElement.Escape(TB_NewPassword_GB_GTCFG_OtherSetting.Text), SecurityElement.Escape(TB_DeviceName_GB_GTCFG_OtherSetting.Text), (CB_ODOEnable_GB_GTCFG_OdographSetting.Checked) ? (1) : (0), NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value, (CB_GPSOnNeed_GB_GTCFG_BooleanSetting.Checked) ? (1) : (0), ReportItemsMask.ToString("X"), CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex, EventMask.ToString("X"), (CB_BackupBatteryOn_GB_GTCFG_BooleanSetting.Checked) ? (1) : (0), (CB_LEDOn_GB_GTCFG_BooleanSetting.Checked) ? (1) : (0), (CB_InfoReportEnable_GB_GTCFG_OtherSetting.Checked) ? (1) : (0), NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value, CB_LocationByCall_GB_GTCFG_BooleanSetting.SelectedIndex, CB_EchoSuppression_GB_GTCFG_OtherSetting.SelectedIndex + 1, CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting.SelectedIndex, (CB_5VOutputControl_GB_GTCFG_BooleanSetting.Checked) ? (1) : (0), CLB_GSMReport_GB_GTCFG_OtherFunctionSettings.SelectedIndex, SecurityElement.Escape(TB_MaximumCallTime_GB_GTCFG_OtherSetting.Text)));
 
                 /*GTTOW*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTTOW\" TowEnable=\"{0}\" EngineOfftoTow=\"{1}\" FakeTowDelay=\"{2}\" TowInterval=\"{3}\" TowOutputID=\"{4}\" TowOutputStatus=\"{5}\" TowOutputDuration=\"{6}\" TowOutputToggleTimes=\"{7}\" RestDuration=\"{8}\" MotionDuration=\"{9}\" MotionThreshold=\"{10}\"/>",
@@ -152,7 +153,7 @@ namespace GV200MT
 
                 /*GTTMA*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTTMA\" Sign=\"{0}\" HourOffset=\"{1}\" MinuteOffset=\"{2}\" DaylightSaving=\"{3}\" UTCTime=\"{4}\"/>",
-                    (CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex == 0) ? ("+") : ("-"),NUD_HourOffset_GB_GTTMA_BasicSetting.Value, NUD_MinuteOffset_GB_GTTMA_BasicSetting.Value, (CB_DaylightSaving_GB_GTTMA_BasicSetting.Checked)?(1):(0), TB_UTCTime_GB_GTTMA_BasicSetting.Text
+                    (CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex == 0) ? ("+") : ("-"),NUD_HourOffset_GB_GTTMA_BasicSetting.Value, NUD_MinuteOffset_GB_GTTMA_BasicSetting.Value, (CB_DaylightSaving_GB_GTTMA_BasicSetting.Checked)?(1):(0), SecurityElement.Escape(TB_UTCTime_GB_GTTMA_BasicSetting.Text)
                     ));
 
                 /*GTFRI*/
@@ -173,7 +174,7 @@ namespace GV200MT
                 // StartTime and EndTime are copied as typed text, with no conversion to a time
                 // value.
                 SWriter.WriteLine(string.Format("<Command Type=\"GTFRI\" Mode=\"{0}\" DiscardNoFix=\"{1}\" MaxSend=\"{2}\" PeriodEnable=\"{3}\" StartTime=\"{4}\" EndTime=\"{5}\" CheckInterval=\"{6}\" SendInterval=\"{7}\" Distance=\"{8}\" Mileage=\"{9}\" ReportMask=\"{10}\" CornerReport=\"{11}\" IGFReportInterval=\"{12}\"/>",
-                    CB_Mode_GB_GTFRI_BasicSetting.SelectedIndex, (CB_DiscardNoFix_GB_GTFRI_OtherSetting.Checked) ? (1) : (0), NUD_MaxSend_GB_GTFRI_OtherSetting.Value, (CB_PeriodEnable_GB_GTFRI_OtherSetting.Checked) ? (1) : (0), TB_StartTime_GB_GTFRI_BasicSetting.Text, TB_EndTime_GB_GTFRI_BasicSetting.Text, NUD_CheckInterval_GB_GTFRI_BasicSetting.Value, NUD_SendInterval_GB_GTFRI_BasicSetting.Value, NUD_Distance_GB_GTFRI_MileageSetting.Value, NUD_Mileage_GB_GTFRI_MileageSetting.Value, ReportMask.ToString("X"), NUD_CornerReport_GB_GTFRI_OtherSetting.Value, NUD_IGFReportInterval_GB_GTFRI_OtherSetting.Value));
+                    CB_Mode_GB_GTFRI_BasicSetting.SelectedIndex, (CB_DiscardNoFix_GB_GTFRI_OtherSetting.Checked) ? (1) : (0), NUD_MaxSend_GB_GTFRI_OtherSetting.Value, (CB_PeriodEnable_GB_GTFRI_OtherSetting.Checked) ? (1) : (0), SecurityElement.Escape(TB_StartTime_GB_GTFRI_BasicSetting.Text), SecurityElement.Escape(TB_EndTime_GB_GTFRI_BasicSetting.Text), NUD_CheckInterval_GB_GTFRI_BasicSetting.Value, NUD_SendInterval_GB_GTFRI_BasicSetting.Value, NUD_Distance_GB_GTFRI_MileageSetting.Value, NUD_Mileage_GB_GTFRI_MileageSetting.Value, ReportMask.ToString("X"), NUD_CornerReport_GB_GTFRI_OtherSetting.Value, NUD_IGFReportInterval_GB_GTFRI_OtherSetting.Value));
 
                 /*GTGEO*/
                 string GTGEOCommandStr = "";
@@ -209,24 +210,24 @@ namespace GV200MT
 
                 /*GTSOS*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTSOS\" Mode=\"{0}\" DigitalInputID=\"{1}\" SOSNumber=\"{2}\" OutputID=\"{3}\" OutputStatus=\"{4}\" Duration=\"{5}\" ToggleTimes=\"{6}\" SOSMicrophone=\"{7}\" SOSSpeaker=\"{8}\"/>",
-                    CB_Mode_GB_GTSOS_BasicSetting.SelectedIndex, CB_DigitalInputID_GB_GTSOS_BasicSetting.SelectedItem.ToString(), TB_SOSNumber_GB_GTSOS_BasicSetting.Text, CB_OutputID_GB_GTSOS_OutputSetting.SelectedIndex, (CB_OutputStatus_GB_GTSOS_OutputSetting.Checked) ? (1) : (0), NUD_Duration_GB_GTSOS_OutputSetting.Value, NUD_ToggleTimes_GB_GTSOS_OutputSetting.Value, NUD_SOSMicrophone_GB_GTSOS_OtherSetting.Value, NUD_SOSSpeaker_GB_GTSOS_OtherSetting.Value));
+                    CB_Mode_GB_GTSOS_BasicSetting.SelectedIndex, CB_DigitalInputID_GB_GTSOS_BasicSetting.SelectedItem.ToString(), SecurityElement.Escape(TB_SOSNumber_GB_GTSOS_BasicSetting.Text), CB_OutputID_GB_GTSOS_OutputSetting.SelectedIndex, (CB_OutputStatus_GB_GTSOS_OutputSetting.Checked) ? (1) : (0), NUD_Duration_GB_GTSOS_OutputSetting.Value, NUD_ToggleTimes_GB_GTSOS_OutputSetting.Value, NUD_SOSMicrophone_GB_GTSOS_OtherSetting.Value, NUD_SOSSpeaker_GB_GTSOS_OtherSetting.Value));
 
                 /*GTMON*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTMON\" Mode=\"{0}\" StealthyPhoneNumber=\"{1}\" StealthyMicrophone=\"{2}\" StealthySpeaker=\"{3}\" />",
-                    CB_Mode_GB_GTMON_StealthySetting.SelectedIndex, TB_StealthyPhoneNumber_GB_GTMON_StealthySetting.Text, NUD_StealthyMicrophone_GB_GTMON_StealthySetting.Value,NUD_StealthySpeaker_GB_GTMON_StealthySetting.Value));
+                    CB_Mode_GB_GTMON_StealthySetting.SelectedIndex, SecurityElement.Escape(TB_StealthyPhoneNumber_GB_GTMON_StealthySetting.Text), NUD_StealthyMicrophone_GB_GTMON_StealthySetting.Value,NUD_StealthySpeaker_GB_GTMON_StealthySetting.Value));
 
                 /*GTRTO*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTRTO\" SubCommand=\"{0}\" />", CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex.ToString("X")));
 
                 /*GTPIN*/
-                SWriter.WriteLine(string.Format("<Command Type=\"GTPIN\" EnableAutoUnlockPIN=\"{0}\" PIN=\"{1}\" />",(CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting.Checked)?(1):(0), TB_PIN_GB_GTPIN_BasicSetting.Text));
+                SWriter.WriteLine(string.Format("<Command Type=\"GTPIN\" EnableAutoUnlockPIN=\"{0}\" PIN=\"{1}\" />",(CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting.Checked)?(1):(0), SecurityElement.Escape(TB_PIN_GB_GTPIN_BasicSetting.Text)));
 
                 /*GTURT*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTURT\" WorkingMode=\"{0}\" BaudrateIndex=\"{1}\" DataBits=\"{2}\" StopBits=\"{3}\" ParityBits=\"{4}\" SleepEnable=\"{5}\" InputIDOfWakeup=\"{6}\"/>",
                     CB_WorkingMode_GB_GTURT_MainSettings.SelectedIndex, CB_BaudrateIndex_GB_GTURT_MainSettings.SelectedIndex + 1, NUD_DataBits_GB_GTURT_MainSettings.Value, NUD_StopBits_GB_GTURT_MainSettings.Value, CB_ParityBits_GB_GTURT_MainSettings.SelectedIndex, (CB_SleepEnable_GB_GTURT_MainSettings.Checked)?(1):(0), CB_InputIDOfWakeup_GB_GTURT_MainSettings.SelectedIndex));
 
                 /*GTDAT*/
-                SWriter.WriteLine(string.Format("<Command Type=\"GTDAT\" CommandType=\"{0}\" Data=\"{1}\" />", CB_CommandType_GB_GTDAT_MainSetting.SelectedIndex, TB_Data_GB_GTDAT_MainSetting.Text));
+                SWriter.WriteLine(string.Format("<Command Type=\"GTDAT\" CommandType=\"{0}\" Data=\"{1}\" />", CB_CommandType_GB_GTDAT_MainSetting.SelectedIndex, SecurityElement.Escape(TB_Data_GB_GTDAT_MainSetting.Text)));
 
                 /*GTOWH*/
                 //DayOfWork
@@ -244,11 +245,11 @@ namespace GV200MT
                 // DigitalInputID stores the displayed text of the selected item, not its index, so
                 // an item must be selected when saving.
                 SWriter.WriteLine(string.Format("<Command Type=\"GTOWH\" Mode=\"{0}\" DayOfWork=\"{1}\" WorkingHoursStart1=\"{2}\" WorkingHoursEnd1=\"{3}\" WorkingHoursStart2=\"{4}\" WorkingHoursEnd2=\"{5}\" DigitalInputID=\"{6}\" OutputID=\"{7}\" OutputStatus=\"{8}\" Duration=\"{9}\" ToggleTimes=\"{10}\"/>",
-                    CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex, DayOfWork.ToString("X"), TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text, TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text, TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text, TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text, CB_DigitalInputID_GB_GTOWH_IOSetting.SelectedItem.ToString(), CB_OutputID_GB_GTOWH_IOSetting.SelectedIndex, (CB_OutputStatus_GB_GTOWH_IOSetting.Checked) ? (1) : (0), NUD_Duration_GB_GTOWH_IOSetting.Value, NUD_ToggleTimes_GB_GTOWH_IOSetting.Value));
+                    CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex, DayOfWork.ToString("X"), SecurityElement.Escape(TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text), SecurityElement.Escape(TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text), SecurityElement.Escape(TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text), SecurityElement.Escape(TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text), CB_DigitalInputID_GB_GTOWH_IOSetting.SelectedItem.ToString(), CB_OutputID_GB_GTOWH_IOSetting.SelectedIndex, (CB_OutputStatus_GB_GTOWH_IOSetting.Checked) ? (1) : (0), NUD_Duration_GB_GTOWH_IOSetting.Value, NUD_ToggleTimes_GB_GTOWH_IOSetting.Value));
 
                 /*GTDOG*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTDOG\" Mode=\"{0}\" IgnitionFrequency=\"{1}\" Interval=\"{2}\" Time=\"{3}\" ReportBeforeReboot=\"{4}\" InputID=\"{5}\" />",
-                    CB_Mode_GB_GTDOG_BasicSetting.SelectedIndex, NUD_IgnitionFrequency_GB_GTDOG_BasicSetting.Value, NUD_Interval_GB_GTDOG_BasicSetting.Value, TB_Time_GB_GTDOG_BasicSetting.Text,(CB_ReportBeforeReboot_GB_GTDOG_OtherSetting.Checked)?(1):(0), CB_InputID_GB_GTDOG_OtherSetting.SelectedItem.ToString()));
+                    CB_Mode_GB_GTDOG_BasicSetting.SelectedIndex, NUD_IgnitionFrequency_GB_GTDOG_BasicSetting.Value, NUD_Interval_GB_GTDOG_BasicSetting.Value, SecurityElement.Escape(TB_Time_GB_GTDOG_BasicSetting.Text),(CB_ReportBeforeReboot_GB_GTDOG_OtherSetting.Checked)?(1):(0), CB_InputID_GB_GTDOG_OtherSetting.SelectedItem.ToString()));
 
                 /*GTMAI*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTMAI\" Mode1=\"{0}\" MinThreshold1=\"{1}\" MaxThreshold1=\"{2}\" SampleRate1=\"{3}\" OutputID1=\"{4}\" OutputActive1=\"{5}\" Duration1=\"{6}\" ToggleTimes1=\"{7}\" SyncWithFRI1=\"{8}\" Mode2=\"{9}\" MinThreshold2=\"{10}\" MaxThreshold2=\"{11}\" SampleRate2=\"{12}\" OutputID2=\"{13}\" OutputActive2=\"{14}\" Duration2=\"{15}\" ToggleTimes2=\"{16}\" SyncWithFRI2=\"{17}\" Mode3=\"{18}\" MinThreshold3=\"{19}\" MaxThreshold3=\"{20}\" SampleRate3=\"{21}\" OutputID3=\"{22}\" OutputActive3=\"{23}\" Duration3=\"{24}\" ToggleTimes3=\"{25}\" SyncWithFRI3=\"{26}\" />",
@@ -262,7 +263,7 @@ namespace GV200MT
                     CB_Mode_GB_GTIDL_BasicSetting.SelectedIndex, NUD_TimeToStationary_GB_GTIDL_BasicSetting.Value, NUD_TimeToMovement_GB_GTIDL_BasicSetting.Value, CB_OutputID_GB_GTIDL_OutputSetting.SelectedIndex, (CB_OutputStatus_GB_GTIDL_OutputSetting.Checked) ? (1) : (0), NUD_Duration_GB_GTIDL_OutputSetting.Value, NUD_ToggleTimes_GB_GTIDL_OutputSetting.Value));
 
                 /*GTHMC*/
-                SWriter.WriteLine(string.Format("<Command Type=\"GTHMC\" HourMeterEnable=\"{0}\" InitialHourMeterCount=\"{1}\" />", CB_HourMeterEnable_GB_GTHMC_BasicSetting.SelectedIndex, TB_InitialHourMeterCount_GB_GTHMC_BasicSetting.Text));
+                SWriter.WriteLine(string.Format("<Command Type=\"GTHMC\" HourMeterEnable=\"{0}\" InitialHourMeterCount=\"{1}\" />", CB_HourMeterEnable_GB_GTHMC_BasicSetting.SelectedIndex, SecurityElement.Escape(TB_InitialHourMeterCount_GB_GTHMC_BasicSetting.Text)));
 
                 /*GTHBM*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTHBM\" HarshBehaviorMonitoringEnable=\"{0}\" HighSpeed=\"{1}\" HighSpeedVhb=\"{2}\" HighSpeedVha=\"{3}\" MediumSpeed=\"{4}\" MediumSpeedVhb=\"{5}\" MediumSpeedVha=\"{6}\" NormalSpeedVhb=\"{7}\" NormalSpeedVha=\"{8}\" OutputID=\"{9}\" OutputStatus=\"{10}\" Duration=\"{11}\" ToggleTimes=\"{12}\"/>",
@@ -285,7 +286,7 @@ namespace GV200MT
                 
                 /*GTBCS*/
                 SWriter.WriteLine(string.Format("<Command Type=\"GTBCS\" EnableInputID2=\"{0}\" PhoneNumber2=\"{1}\" HangUpCallID2=\"{2}\" EnableInputID3=\"{3}\" PhoneNumber3=\"{4}\" HangUpCallID3=\"{5}\"  EnableInputID4=\"{6}\" PhoneNumber4=\"{7}\" HangUpCallID4=\"{8}\" Microphone=\"{9}\" Speaker=\"{10}\" SendPosition=\"{11}\" OutputID=\"{12}\" OutputStatus=\"{13}\" Duration=\"{14}\" ToggleTimes=\"{15}\"/>",
-                    (CB_EnableInputID2_GB_BCS_MainSettings.Checked)?(2):(0), TB_PhoneNumber2_GB_BCS_MainSettings.Text, (CB_HangUpCallID2_GB_BCS_MainSettings.Checked)?(1):(0), (CB_EnableInputID3_GB_BCS_MainSettings.Checked) ? (3) : (0), TB_PhoneNumber3_GB_BCS_MainSettings.Text, (CB_HangUpCallID3_GB_BCS_MainSettings.Checked) ? (1) : (0), (CB_EnableInputID4_GB_BCS_MainSettings.Checked) ? (4) : (0), TB_PhoneNumber4_GB_BCS_MainSettings.Text, (CB_HangUpCallID4_GB_BCS_MainSettings.Checked) ? (1) : (0), NUD_Microphone_GB_BCS_MainSettings.Value, NUD_Speaker_GB_BCS_MainSettings.Value, (CB_SendPosition_GB_BCS_MainSettings.Checked) ? (1) : (0), CB_OutputID_GB_BCS_OutputSettings.SelectedIndex, (CB_OutputStatus_GB_BCS_OutputSettings.Checked) ? (1) : (0), NUD_Duration_GB_BCS_OutputSettings.Value, NUD_ToggleTimes_GB_BCS_OutputSettings.Value));
+                    (CB_EnableInputID2_GB_BCS_MainSettings.Checked)?(2):(0), SecurityElement.Escape(TB_PhoneNumber2_GB_BCS_MainSettings.Text), (CB_HangUpCallID2_GB_BCS_MainSettings.Checked)?(1):(0), (CB_EnableInputID3_GB_BCS_MainSettings.Checked) ? (3) : (0), SecurityElement.Escape(TB_PhoneNumber3_GB_BCS_MainSettings.Text), (CB_HangUpCallID3_GB_BCS_MainSettings.Checked) ? (1) : (0), (CB_EnableInputID4_GB_BCS_MainSettings.Checked) ? (4) : (0), SecurityElement.Escape(TB_PhoneNumber4_GB_BCS_MainSettings.Text), (CB_HangUpCallID4_GB_BCS_MainSettings.Checked) ? (1) : (0), NUD_Microphone_GB_BCS_MainSettings.Value, NUD_Speaker_GB_BCS_MainSettings.Value, (CB_SendPosition_GB_BCS_MainSettings.Checked) ? (1) : (0), CB_OutputID_GB_BCS_OutputSettings.SelectedIndex, (CB_OutputStatus_GB_BCS_OutputSettings.Checked) ? (1) : (0), NUD_Duration_GB_BCS_OutputSettings.Value, NUD_ToggleTimes_GB_BCS_OutputSettings.Value));
 
                 /*GTHRM*/
                 //ACKMask

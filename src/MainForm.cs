@@ -34,10 +34,11 @@ namespace GV200MT
         //Comport setting
         public SerialPort spCOM;
         /// <summary>
-        /// Starts false. Because it is a plain bool with no lock, it only keeps a consistent
-        /// meaning if it is read and written from one thread.
+        /// Starts false. DisposeComPort sets it and waits while m_IsReceiving is set, so that the
+        /// receive handler never waits in Invoke for a UI thread that waits in Close.
         /// </summary>
         private bool m_IsTryToClosePort;
+        private bool m_IsReceiving;
 
         //control execution command
         ATCommand atLastCommand;

@@ -46,5 +46,20 @@ namespace GV200MT.Tests
                 Assert.Equal(command.Text, ui.Get<READDATA_GTIOB_ITEM[]>("READDATA_GTIOB_ITEM_LIST")[1].ToString());
             }
         }
+
+        [Fact]
+        public void GtoutCommandHoldsFourFieldsPerOutput()
+        {
+            using (var ui = new Ui())
+            {
+                ui.Get<TabControl>("TC_MainLayout").SelectedTab = ui.Get<TabPage>("TP_GTOUT");
+                for (int i = 1; i <= 4; i++)
+                {
+                    ui.Get<NumericUpDown>("NUD_Duration_Output" + i + "_GB_GTOUT_MainSetting").Value = i * 10;
+                    ui.Get<NumericUpDown>("NUD_ToggleTimes_Output" + i + "_GB_GTOUT_MainSetting").Value = i;
+                }
+                Assert.Equal("AT+GTOUT=gv200,,,10,1,,,20,2,,,30,3,,,40,4", ui.Get<TextBox>("TB_Command").Text);
+            }
+        }
     }
 }

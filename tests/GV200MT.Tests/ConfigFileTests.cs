@@ -37,6 +37,7 @@ namespace GV200MT.Tests
                 ui.Get<ComboBox>("CB_GEOID_GB_GTGEO_GeoFenceSetting").SelectedIndex = 3;
                 ui.Get<NumericUpDown>("NUD_Radius_GB_GTGEO_GeoFenceSetting").Value = 700;
                 ui.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting").Text = "apn.saved";
+                ui.Get<TextBox>("TB_DeviceName_GB_GTCFG_OtherSetting").Text = "Bus \"A\" & <B>'s";
                 ui.Get<ComboBox>("CB_Mode_GB_GTFRI_BasicSetting").SelectedIndex = 1;
                 ui.Get<CheckedListBox>("CLB_EventMask_GB_GTCFG_MaskSetting").SetItemChecked(5, true);
                 ui.Get<CheckedListBox>("CLB_ResponseMask_GB_GTHRM_MaskSettings").SetItemChecked(31, true);
@@ -52,6 +53,7 @@ namespace GV200MT.Tests
 
                 Assert.Equal("Loading all configuration is successful!", ui.Messages[ui.Messages.Count - 1]);
                 Assert.Equal("apn.saved", ui.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting").Text);
+                Assert.Equal("Bus \"A\" & <B>'s", ui.Get<TextBox>("TB_DeviceName_GB_GTCFG_OtherSetting").Text);
                 Assert.Equal(1, ui.Get<ComboBox>("CB_Mode_GB_GTFRI_BasicSetting").SelectedIndex);
                 Assert.True(ui.Get<CheckedListBox>("CLB_EventMask_GB_GTCFG_MaskSetting").GetItemChecked(5));
                 Assert.True(ui.Get<CheckedListBox>("CLB_ResponseMask_GB_GTHRM_MaskSettings").GetItemChecked(31));

@@ -76,6 +76,11 @@ namespace GV200MT.Tests
                 Assert.Equal("127.0.0.1", ui.Get<TextBox>("TB_MainServerIP_GB_GTSRI_BackendServerSetting").Text);
                 Assert.Equal(8000, ui.Get<NumericUpDown>("NUD_MainServerPort_GB_GTSRI_BackendServerSetting").Value);
                 Assert.Equal(1, ui.Get<ComboBox>("CB_BufferMode_GB_GTSRI_OtherSetting").SelectedIndex);
+                // GTCFG's hexadecimal fix mask is followed by the power saving field.
+                Open(ui, "GTCFG");
+                ui.Click("btnRead_Click");
+                ui.WaitIdle();
+                Assert.Equal(1, ui.Get<ComboBox>("CB_PowerSavingEnable_GB_GTCFG_BooleanSetting").SelectedIndex);
                 Program.strPassword = "wrong";
                 ui.Click("btnRead_Click");
                 ui.WaitIdle();

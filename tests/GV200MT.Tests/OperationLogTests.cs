@@ -38,6 +38,13 @@ namespace GV200MT.Tests
                 Assert.Equal(CommandStatus.OK, ((ATCommand)log.Items[1].Tag).Status);
                 Assert.Empty(ui.Messages);
                 Assert.Equal(3, log.Items.Count);
+                // With the slow clock, a finished command starts again from its first step.
+                Program.bEnableSlowClockControl = true;
+                apn.Text = "changed";
+                ui.Click("TSMI_ReExecute_Click");
+                ui.WaitIdle();
+                Assert.Equal("internet", apn.Text);
+                Program.bEnableSlowClockControl = false;
 
                 ui.FileName = Path.GetTempFileName() + ".txt";
                 ui.Click("TSMI_Export_Click");
