@@ -335,10 +335,10 @@ namespace GV200MT
             this.dicCommands.Clear();
             
             // Detaching these handlers stops pending callbacks from acting on the cleared queue.
-            c -= MainForm_OnExecuteATCommand;
-            c -= MainForm_OnExecuteATCommand2;
-            c -= MainForm_OnExecuteATCommand3;
-            c -= MainForm_OnExecuteATCommand4;
+            onExecuteATCommand -= MainForm_OnExecuteATCommand;
+            onExecuteATCommand -= MainForm_OnExecuteATCommand2;
+            onExecuteATCommand -= MainForm_OnExecuteATCommand3;
+            onExecuteATCommand -= MainForm_OnExecuteATCommand4;
             this.Queue_ATCs.Clear();
 
             if (LVI_lastVisible != null)

@@ -33,11 +33,11 @@ namespace GV200MT
         {
             add
             {
-                c += value;
+                onExecuteATCommand += value;
             }
             remove
             {
-                c -= value;
+                onExecuteATCommand -= value;
             }
         }
         private Queue<ATCommand> Queue_ATCs = new Queue<ATCommand>();
@@ -844,7 +844,7 @@ namespace GV200MT
                 // ShowDialog blocks here, and because UpdateExecutiveStatus uses Invoke, the
                 // serial receive thread waits too until the dialog is closed.
                 if (!Settings.Default.HiddenPromptAfterFinished
-                    && this.c == null
+                    && this.onExecuteATCommand == null
                     && !atLastCommand.Command[3].Equals("AT")
                     && !atLastCommand.Text.Equals("Private Command")
                     && !atLastCommand.bReExecute)
@@ -883,9 +883,9 @@ namespace GV200MT
 
                 // The subscriber gets every finished or pending result, which replaces the dialog
                 // above.
-                if (this.c != null)
+                if (this.onExecuteATCommand != null)
                 {
-                    this.c(atLastCommand, cmdStatus);
+                    this.onExecuteATCommand(atLastCommand, cmdStatus);
                 }
 
                 this.bExecuting = cmdStatus == CommandStatus.Executing;

@@ -129,8 +129,8 @@ namespace GV200MT
             dicCommands.Clear();
             // The handler is removed before it is added so a repeated click does not subscribe it
             // twice. A double subscription would count each result twice and end the batch early.
-            c -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
-            c += new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+            onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+            onExecuteATCommand += new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
             string key = "";
             // With slow clock control on, AT+ESLP=0 is sent first and AT+ESLP=1 last, so every
             // command in between runs while the slow clock is closed.
@@ -216,7 +216,7 @@ namespace GV200MT
                 this.iExecutiveCommandCounter = 0;
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
-                this.c -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+                this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
 
                 if (dicCommands.Count == 0)
                 {
@@ -243,8 +243,8 @@ namespace GV200MT
                 return;
             }
             dicCommands.Clear();
-            c -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
-            c += new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+            onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+            onExecuteATCommand += new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
             string key = "";
             if (Program.bEnableSlowClockControl)
             {
@@ -315,7 +315,7 @@ namespace GV200MT
                 this.iExecutiveCommandCounter = 0;
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
-                this.c -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+                this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
 
                 if (dicCommands.Count == 0)
                 {
@@ -344,8 +344,8 @@ namespace GV200MT
 
             this.dicCommands.Clear();
 
-            this.c -= new UpdateATCommand(this.MainForm_OnExecuteATCommand2);
-            this.c += new UpdateATCommand(this.MainForm_OnExecuteATCommand2);
+            this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand2);
+            this.onExecuteATCommand += new UpdateATCommand(this.MainForm_OnExecuteATCommand2);
 
             string key = "";
 
@@ -478,7 +478,7 @@ namespace GV200MT
                     bChangePasswordByGTCFG = false;
                 }
 
-                this.c -= new UpdateATCommand(this.MainForm_OnExecuteATCommand2);
+                this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand2);
 
                 if (dicCommands.Count == 0)
                 {
@@ -508,8 +508,8 @@ namespace GV200MT
 
             this.dicCommands.Clear();
 
-            this.c -= new UpdateATCommand(this.MainForm_OnExecuteATCommand);
-            this.c += new UpdateATCommand(this.MainForm_OnExecuteATCommand);
+            this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand);
+            this.onExecuteATCommand += new UpdateATCommand(this.MainForm_OnExecuteATCommand);
 
             string key = "";
 
@@ -601,7 +601,7 @@ namespace GV200MT
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
 
-                this.c -= new UpdateATCommand(this.MainForm_OnExecuteATCommand);
+                this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand);
 
                 // After a read, the command box for the visible tab is refreshed from the command
                 // list so it shows the text for that tab.

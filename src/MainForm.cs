@@ -57,7 +57,7 @@ namespace GV200MT
         /// not clear the other.
         /// </summary>
         bool bExecuting;
-        UpdateATCommand c;
+        UpdateATCommand onExecuteATCommand;
         /// <summary>
         /// Starts null, so the first read must handle the case where no log item has been
         /// remembered yet.
