@@ -335,10 +335,10 @@ namespace GV200MT
             this.dicCommands.Clear();
             
             // Detaching these handlers stops pending callbacks from acting on the cleared queue.
-            onExecuteATCommand -= MainForm_OnExecuteATCommand;
-            onExecuteATCommand -= MainForm_OnExecuteATCommand2;
-            onExecuteATCommand -= MainForm_OnExecuteATCommand3;
-            onExecuteATCommand -= MainForm_OnExecuteATCommand4;
+            onExecuteATCommand -= ReadAll_OnExecuteATCommand;
+            onExecuteATCommand -= ExecuteAll_OnExecuteATCommand;
+            onExecuteATCommand -= ExecuteGTGEOAll_OnExecuteATCommand;
+            onExecuteATCommand -= ExecuteGTIOBAll_OnExecuteATCommand;
             this.Queue_ATCs.Clear();
 
             if (LVI_lastVisible != null)

@@ -129,8 +129,8 @@ namespace GV200MT
             dicCommands.Clear();
             // The handler is removed before it is added so a repeated click does not subscribe it
             // twice. A double subscription would count each result twice and end the batch early.
-            onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
-            onExecuteATCommand += new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+            onExecuteATCommand -= new UpdateATCommand(this.ExecuteGTIOBAll_OnExecuteATCommand);
+            onExecuteATCommand += new UpdateATCommand(this.ExecuteGTIOBAll_OnExecuteATCommand);
             string key = "";
             // With slow clock control on, AT+ESLP=0 is sent first and AT+ESLP=1 last, so every
             // command in between runs while the slow clock is closed.
@@ -193,7 +193,7 @@ namespace GV200MT
         /// Result handler for the GTIOB batch. Only final results of commands in this batch are
         /// counted. A Running status is ignored, and IDs from other traffic do not match a key.
         /// </summary>
-        private void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
+        private void ExecuteGTIOBAll_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
         {
             if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Running)
             {
@@ -216,7 +216,7 @@ namespace GV200MT
                 this.iExecutiveCommandCounter = 0;
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
-                this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+                this.onExecuteATCommand -= new UpdateATCommand(this.ExecuteGTIOBAll_OnExecuteATCommand);
 
                 if (dicCommands.Count == 0)
                 {
@@ -243,8 +243,8 @@ namespace GV200MT
                 return;
             }
             dicCommands.Clear();
-            onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
-            onExecuteATCommand += new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+            onExecuteATCommand -= new UpdateATCommand(this.ExecuteGTGEOAll_OnExecuteATCommand);
+            onExecuteATCommand += new UpdateATCommand(this.ExecuteGTGEOAll_OnExecuteATCommand);
             string key = "";
             if (Program.bEnableSlowClockControl)
             {
@@ -297,7 +297,7 @@ namespace GV200MT
         /// Result handler for the GTGEO batch. It follows the same counting rules as the GTIOB
         /// handler.
         /// </summary>
-        private void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
+        private void ExecuteGTGEOAll_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
         {
             if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Running)
             {
@@ -315,7 +315,7 @@ namespace GV200MT
                 this.iExecutiveCommandCounter = 0;
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
-                this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+                this.onExecuteATCommand -= new UpdateATCommand(this.ExecuteGTGEOAll_OnExecuteATCommand);
 
                 if (dicCommands.Count == 0)
                 {
@@ -344,8 +344,8 @@ namespace GV200MT
 
             this.dicCommands.Clear();
 
-            this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand2);
-            this.onExecuteATCommand += new UpdateATCommand(this.MainForm_OnExecuteATCommand2);
+            this.onExecuteATCommand -= new UpdateATCommand(this.ExecuteAll_OnExecuteATCommand);
+            this.onExecuteATCommand += new UpdateATCommand(this.ExecuteAll_OnExecuteATCommand);
 
             string key = "";
 
@@ -441,7 +441,7 @@ namespace GV200MT
             }
         }
 
-        private void MainForm_OnExecuteATCommand2(ATCommand atc, CommandStatus bSuccess)
+        private void ExecuteAll_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
         {
             // Result handler for Execute All. It also records whether a GTCFG write succeeded, so
             // the password can be updated once the batch ends.
@@ -478,7 +478,7 @@ namespace GV200MT
                     bChangePasswordByGTCFG = false;
                 }
 
-                this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand2);
+                this.onExecuteATCommand -= new UpdateATCommand(this.ExecuteAll_OnExecuteATCommand);
 
                 if (dicCommands.Count == 0)
                 {
@@ -508,8 +508,8 @@ namespace GV200MT
 
             this.dicCommands.Clear();
 
-            this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand);
-            this.onExecuteATCommand += new UpdateATCommand(this.MainForm_OnExecuteATCommand);
+            this.onExecuteATCommand -= new UpdateATCommand(this.ReadAll_OnExecuteATCommand);
+            this.onExecuteATCommand += new UpdateATCommand(this.ReadAll_OnExecuteATCommand);
 
             string key = "";
 
@@ -582,7 +582,7 @@ namespace GV200MT
         /// Result handler for Read All. When the batch ends it restores the controls and reports
         /// how many reads did not succeed.
         /// </summary>
-        private void MainForm_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
+        private void ReadAll_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
         {
             if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Running)
             {
@@ -601,7 +601,7 @@ namespace GV200MT
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
 
-                this.onExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand);
+                this.onExecuteATCommand -= new UpdateATCommand(this.ReadAll_OnExecuteATCommand);
 
                 // After a read, the command box for the visible tab is refreshed from the command
                 // list so it shows the text for that tab.
