@@ -193,15 +193,15 @@ namespace GV200MT
         /// Result handler for the GTIOB batch. Only final results of commands in this batch are
         /// counted. A Running status is ignored, and IDs from other traffic do not match a key.
         /// </summary>
-        private void ExecuteGTIOBAll_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
+        private void ExecuteGTIOBAll_OnExecuteATCommand(ATCommand atc, CommandStatus status)
         {
-            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Running)
+            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.Running)
             {
                 this.iExecutiveCommandCounter++;
                 // A failed command is counted as finished but stays in the map. The remaining
                 // count is therefore the number of failures; for example, 12 queued and 2 failed
                 // leaves 2.
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     this.dicCommands.Remove(atc.ID.ToString());
                 }
@@ -297,12 +297,12 @@ namespace GV200MT
         /// Result handler for the GTGEO batch. It follows the same counting rules as the GTIOB
         /// handler.
         /// </summary>
-        private void ExecuteGTGEOAll_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
+        private void ExecuteGTGEOAll_OnExecuteATCommand(ATCommand atc, CommandStatus status)
         {
-            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Running)
+            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.Running)
             {
                 this.iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     this.dicCommands.Remove(atc.ID.ToString());
                 }
@@ -441,14 +441,14 @@ namespace GV200MT
             }
         }
 
-        private void ExecuteAll_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
+        private void ExecuteAll_OnExecuteATCommand(ATCommand atc, CommandStatus status)
         {
             // Result handler for Execute All. It also records whether a GTCFG write succeeded, so
             // the password can be updated once the batch ends.
-            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Running)
+            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.Running)
             {
                 this.iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     // Matching GTCFG means this write may have changed the device password. The
                     // index is above 0 because the command text starts with "AT+".
@@ -582,12 +582,12 @@ namespace GV200MT
         /// Result handler for Read All. When the batch ends it restores the controls and reports
         /// how many reads did not succeed.
         /// </summary>
-        private void ReadAll_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
+        private void ReadAll_OnExecuteATCommand(ATCommand atc, CommandStatus status)
         {
-            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Running)
+            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.Running)
             {
                 this.iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     this.dicCommands.Remove(atc.ID.ToString());
                 }
