@@ -11,9 +11,9 @@ namespace GV200MT
         /// Builds the write command of the page named cmdHead from its fields, keeps it in
         /// dicCommandList and shows it in TB_Command when it is the shown page's. Field k of the
         /// write is what UpdateReadDataInner reads from body[k + 1]; the fields it skips stay empty.
-        /// reserved is null or { sender, e } of the input event; nouse is not used.
+        /// inputEvent is null or { sender, e } of the input event; nouse is not used.
         /// </summary>
-        private void UpdateCommandBoxInner(object cmdHead, object reserved, object nouse)
+        private void UpdateCommandBoxInner(object cmdHead, object inputEvent, object nouse)
         {
             string command = cmdHead as string;
             string text;
@@ -40,8 +40,8 @@ namespace GV200MT
                 case "GTCFG":
                     text = this.WriteCommand(command, this.TB_NewPassword_GB_GTCFG_OtherSetting.Text, this.TB_DeviceName_GB_GTCFG_OtherSetting.Text,
                         Bit(this.CB_ODOEnable_GB_GTCFG_OdographSetting), this.NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value, Bit(this.CB_GPSOnNeed_GB_GTCFG_BooleanSetting),
-                        this.CLB_GSMReport_GB_GTCFG_OtherFunctionSettings.SelectedIndex, this.CheckedMask(this.CLB_ReportItemsMask_GB_GTCFG_MaskSetting, reserved).ToString("X"),
-                        "", this.CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex, this.CheckedMask(this.CLB_EventMask_GB_GTCFG_MaskSetting, reserved).ToString("X"),
+                        this.CLB_GSMReport_GB_GTCFG_OtherFunctionSettings.SelectedIndex, this.CheckedMask(this.CLB_ReportItemsMask_GB_GTCFG_MaskSetting, inputEvent).ToString("X"),
+                        "", this.CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex, this.CheckedMask(this.CLB_EventMask_GB_GTCFG_MaskSetting, inputEvent).ToString("X"),
                         Bit(this.CB_BackupBatteryOn_GB_GTCFG_BooleanSetting), Bit(this.CB_LEDOn_GB_GTCFG_BooleanSetting), Bit(this.CB_InfoReportEnable_GB_GTCFG_OtherSetting),
                         this.NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value, this.CB_LocationByCall_GB_GTCFG_BooleanSetting.SelectedIndex,
                         this.CB_EchoSuppression_GB_GTCFG_OtherSetting.SelectedIndex + 1, this.CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting.SelectedIndex,
@@ -58,7 +58,7 @@ namespace GV200MT
                     break;
                 case "GTOWH":
                     // The items of the input box are the input ids 0 and 4.
-                    text = this.WriteCommand(command, this.CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex, this.CheckedMask(this.CLB_DayOfWork_GB_GTOWH_BasicSetting, reserved).ToString("X"),
+                    text = this.WriteCommand(command, this.CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex, this.CheckedMask(this.CLB_DayOfWork_GB_GTOWH_BasicSetting, inputEvent).ToString("X"),
                         this.TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text, this.TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text,
                         this.TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text, this.TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text, "", "",
                         this.CB_DigitalInputID_GB_GTOWH_IOSetting.SelectedItem, this.CB_OutputID_GB_GTOWH_IOSetting.SelectedIndex, Bit(this.CB_OutputStatus_GB_GTOWH_IOSetting),
@@ -73,7 +73,7 @@ namespace GV200MT
                     text = this.WriteCommand(command, this.CB_Mode_GB_GTFRI_BasicSetting.SelectedIndex, Bit(this.CB_DiscardNoFix_GB_GTFRI_OtherSetting), this.NUD_MaxSend_GB_GTFRI_OtherSetting.Value,
                         Bit(this.CB_PeriodEnable_GB_GTFRI_OtherSetting), this.TB_StartTime_GB_GTFRI_BasicSetting.Text, this.TB_EndTime_GB_GTFRI_BasicSetting.Text,
                         this.NUD_CheckInterval_GB_GTFRI_BasicSetting.Value, this.NUD_SendInterval_GB_GTFRI_BasicSetting.Value, this.NUD_Distance_GB_GTFRI_MileageSetting.Value,
-                        this.NUD_Mileage_GB_GTFRI_MileageSetting.Value, this.CheckedMask(this.CLB_ReportMask_GB_GTFRI_OtherSetting, reserved).ToString("X"),
+                        this.NUD_Mileage_GB_GTFRI_MileageSetting.Value, this.CheckedMask(this.CLB_ReportMask_GB_GTFRI_OtherSetting, inputEvent).ToString("X"),
                         this.NUD_CornerReport_GB_GTFRI_OtherSetting.Value, this.NUD_IGFReportInterval_GB_GTFRI_OtherSetting.Value);
                     break;
                 case "GTRTO":
@@ -144,8 +144,8 @@ namespace GV200MT
                     READDATA_GTIOB_ITEM iob = new READDATA_GTIOB_ITEM()
                     {
                         IOBID = this.CB_IOBID_GB_GTIOB_InputSetting.SelectedIndex,
-                        InputMask = this.CheckedMask(this.CLB_InputMask_GB_GTIOB_InputSetting, reserved),
-                        TriggerMask = this.CheckedMask(this.CLB_TriggerMask_GB_GTIOB_InputSetting, reserved),
+                        InputMask = this.CheckedMask(this.CLB_InputMask_GB_GTIOB_InputSetting, inputEvent),
+                        TriggerMask = this.CheckedMask(this.CLB_TriggerMask_GB_GTIOB_InputSetting, inputEvent),
                         SamplePeriod = (int)this.NUD_SamplePeriod_GB_GTIOB_InputSetting.Value,
                         OutputID = this.CB_OutputID_GB_GTIOB_InputSetting.SelectedIndex,
                         OutputActive = this.CB_OutputActive_GB_GTIOB_InputSetting.Checked,
@@ -204,9 +204,9 @@ namespace GV200MT
                         this.NUD_Duration_GB_BCS_OutputSettings.Value, this.NUD_ToggleTimes_GB_BCS_OutputSettings.Value);
                     break;
                 case "GTHRM":
-                    text = this.WriteCommand(command, "", "", this.CheckedMask(this.CLB_ACKMask_GB_GTHRM_MaskSettings, reserved).ToString("X"),
-                        this.CheckedMask(this.CLB_ResponseMask_GB_GTHRM_MaskSettings, reserved).ToString("X"), this.CheckedMask(this.CLB_EventMask_GB_GTHRM_MaskSettings, reserved).ToString("X"),
-                        this.CheckedMask(this.CLB_InformationMask_GB_GTHRM_MaskSettings, reserved).ToString("X"), this.CheckedMask(this.CLB_HBDMask_GB_GTHRM_MaskSettings, reserved).ToString("X"));
+                    text = this.WriteCommand(command, "", "", this.CheckedMask(this.CLB_ACKMask_GB_GTHRM_MaskSettings, inputEvent).ToString("X"),
+                        this.CheckedMask(this.CLB_ResponseMask_GB_GTHRM_MaskSettings, inputEvent).ToString("X"), this.CheckedMask(this.CLB_EventMask_GB_GTHRM_MaskSettings, inputEvent).ToString("X"),
+                        this.CheckedMask(this.CLB_InformationMask_GB_GTHRM_MaskSettings, inputEvent).ToString("X"), this.CheckedMask(this.CLB_HBDMask_GB_GTHRM_MaskSettings, inputEvent).ToString("X"));
                     break;
                 case "GTFSI":
                     // Four fields per input: digital inputs 1 to 4, then analog inputs 1 to 3.
@@ -255,12 +255,12 @@ namespace GV200MT
         }
 
         /// <summary>
-        /// Bit i set for each checked item i. During the list's own ItemCheck (reserved is
+        /// Bit i set for each checked item i. During the list's own ItemCheck (inputEvent is
         /// { list, ItemCheckEventArgs }) the item being changed counts with its new value.
         /// </summary>
-        private int CheckedMask(CheckedListBox list, object reserved)
+        private int CheckedMask(CheckedListBox list, object inputEvent)
         {
-            object[] input = reserved as object[];
+            object[] input = inputEvent as object[];
             ItemCheckEventArgs change = (input != null && input[0] == list) ? input[1] as ItemCheckEventArgs : null;
             int mask = 0;
             for (int i = 0; i < list.Items.Count; i++)

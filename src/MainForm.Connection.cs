@@ -1018,10 +1018,10 @@ namespace GV200MT
             #endregion
         }
 
-        private void UpdateCommandBox(string cmdHead, object reserved, object nouse)
+        private void UpdateCommandBox(string cmdHead, object inputEvent, object nouse)
         {
             delegateUpdateStatus d = UpdateCommandBoxInner;
-            this.Invoke(d, cmdHead, reserved, nouse);
+            this.Invoke(d, cmdHead, inputEvent, nouse);
         }
 
         private void UpdateReadData(string cmdHead, string[] bodys, object nouse)
