@@ -171,18 +171,18 @@ namespace GV200MT
                         // Because all switch sections share one declaration space, this variable
                         // declared in the GTAIS section is also the one GTEPS uses. Renaming or
                         // moving it means changing both sections.
-                        int volatage1;
+                        int threshold;
                         CB_Mode_GB_GTAIS_BasicSetting.SelectedIndex = int.Parse(body[2]);
                         // If the minimum threshold does not parse as an integer, the control keeps
                         // its previous value and no exception is raised.
-                        if (int.TryParse(body[3], out volatage1))
+                        if (int.TryParse(body[3], out threshold))
                         {
                             // An out-of-range value is not clamped; the control is set to its own
                             // Minimum. For example, with a range of 0 to 16000, a value of 20000
                             // shows as 0.
-                            if (volatage1 >= NUD_MinThreshold_GB_GTAIS_BasicSetting.Minimum && volatage1 <= NUD_MinThreshold_GB_GTAIS_BasicSetting.Maximum)
+                            if (threshold >= NUD_MinThreshold_GB_GTAIS_BasicSetting.Minimum && threshold <= NUD_MinThreshold_GB_GTAIS_BasicSetting.Maximum)
                             {
-                                NUD_MinThreshold_GB_GTAIS_BasicSetting.Value = volatage1;
+                                NUD_MinThreshold_GB_GTAIS_BasicSetting.Value = threshold;
                             }
                             else
                             {
@@ -191,11 +191,11 @@ namespace GV200MT
                         }
                         // Works the same way as the minimum threshold. An out-of-range maximum
                         // falls back to the maximum control's Minimum, not its Maximum.
-                        if (int.TryParse(body[4], out volatage1))
+                        if (int.TryParse(body[4], out threshold))
                         {
-                            if (volatage1 >= NUD_MaxThreshold_GB_GTAIS_BasicSetting.Minimum && volatage1 <= NUD_MaxThreshold_GB_GTAIS_BasicSetting.Maximum)
+                            if (threshold >= NUD_MaxThreshold_GB_GTAIS_BasicSetting.Minimum && threshold <= NUD_MaxThreshold_GB_GTAIS_BasicSetting.Maximum)
                             {
-                                NUD_MaxThreshold_GB_GTAIS_BasicSetting.Value = volatage1;
+                                NUD_MaxThreshold_GB_GTAIS_BasicSetting.Value = threshold;
                             }
                             else
                             {
@@ -215,24 +215,24 @@ namespace GV200MT
                         // GTEPS fills the same controls as GTAIS, with the same field positions
                         // and the same fallbacks, so both replies share one screen.
                         CB_Mode_GB_GTAIS_BasicSetting.SelectedIndex = int.Parse(body[2]);
-                        // volatage1 here is the variable declared in the GTAIS section; out
+                        // threshold here is the variable declared in the GTAIS section; out
                         // assigns it before it is read.
-                        if (int.TryParse(body[3], out volatage1))
+                        if (int.TryParse(body[3], out threshold))
                         {
-                            if (volatage1 >= NUD_MinThreshold_GB_GTAIS_BasicSetting.Minimum && volatage1 <= NUD_MinThreshold_GB_GTAIS_BasicSetting.Maximum)
+                            if (threshold >= NUD_MinThreshold_GB_GTAIS_BasicSetting.Minimum && threshold <= NUD_MinThreshold_GB_GTAIS_BasicSetting.Maximum)
                             {
-                                NUD_MinThreshold_GB_GTAIS_BasicSetting.Value = volatage1;
+                                NUD_MinThreshold_GB_GTAIS_BasicSetting.Value = threshold;
                             }
                             else
                             {
                                 NUD_MinThreshold_GB_GTAIS_BasicSetting.Value = NUD_MinThreshold_GB_GTAIS_BasicSetting.Minimum;
                             }
                         }
-                        if (int.TryParse(body[4], out volatage1))
+                        if (int.TryParse(body[4], out threshold))
                         {
-                            if (volatage1 >= NUD_MaxThreshold_GB_GTAIS_BasicSetting.Minimum && volatage1 <= NUD_MaxThreshold_GB_GTAIS_BasicSetting.Maximum)
+                            if (threshold >= NUD_MaxThreshold_GB_GTAIS_BasicSetting.Minimum && threshold <= NUD_MaxThreshold_GB_GTAIS_BasicSetting.Maximum)
                             {
-                                NUD_MaxThreshold_GB_GTAIS_BasicSetting.Value = volatage1;
+                                NUD_MaxThreshold_GB_GTAIS_BasicSetting.Value = threshold;
                             }
                             else
                             {
@@ -706,18 +706,18 @@ namespace GV200MT
                             CLB_ACKMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((ackmask & (1 << i)) > 0));
                         }
                         // The response and event masks are parsed as uint. In the test below, uint
-                        // & int promotes to long, so bit 31 of these two masks tests as set.
+                        // & int promotes to long, so bit 31 of these two masks is tested too.
                         uint responsemask = Convert.ToUInt32(body[5], 16);
                         System.Windows.Forms.CheckedListBox.ObjectCollection chklstResponseMask = CLB_ResponseMask_GB_GTHRM_MaskSettings.Items;
                         for (int i = 0; i < chklstResponseMask.Count; i++)
                         {
                             CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((responsemask & (1 << i)) != 0));
                         }
-                        uint eventmask2 = Convert.ToUInt32(body[6], 16);
+                        uint hrmEventMask = Convert.ToUInt32(body[6], 16);
                         System.Windows.Forms.CheckedListBox.ObjectCollection chklstEventMask = CLB_EventMask_GB_GTHRM_MaskSettings.Items;
                         for (int i = 0; i < chklstEventMask.Count; i++)
                         {
-                            CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((eventmask2 & (1 << i)) != 0));
+                            CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((hrmEventMask & (1 << i)) != 0));
                         }
                         int informationmask = Convert.ToInt32(body[7], 16);
                         System.Windows.Forms.CheckedListBox.ObjectCollection chklstInfoMask = CLB_InformationMask_GB_GTHRM_MaskSettings.Items;
