@@ -68,11 +68,11 @@ namespace GV200MT
 					else
 					{
 						//compare version
-						bool isSameFreefly = false;
+						bool bHigher = false;
 						// A false result means the device versions in the file differ from the
 						// ones this tool expects. Answering No stops the import before any control
 						// is written, and any other answer continues.
-						if(!CompareVersion(fileDeviceAVer, fileDeviceVVer, fileDeviceMInfo, out isSameFreefly))
+						if(!CompareVersion(fileDeviceAVer, fileDeviceVVer, fileDeviceMInfo, out bHigher))
 						{
 							//it is not same as the default settings
 							if(new GVMessageBox(string.Format("Warning, this config file you want to import is supposed not to go well with this version of {0}." +
@@ -179,12 +179,12 @@ namespace GV200MT
 									// 32) again.
 									int intReportItemsMask = Convert.ToInt32(xmlCommandNode.Attributes["ReportItemsMask"].InnerText, 16);
 									ListBox.ObjectCollection loc1 = CLB_ReportItemsMask_GB_GTCFG_MaskSetting.Items;
-									for (int locationIndex = 0; locationIndex < loc1.Count; locationIndex++)
+									for (int maskIndex = 0; maskIndex < loc1.Count; maskIndex++)
 									{
 										// Every item is written, not only the set bits, so items
 										// left checked on the page are cleared when their bit is
 										// 0.
-										CLB_ReportItemsMask_GB_GTCFG_MaskSetting.SetItemChecked(locationIndex, ((intReportItemsMask & (0x0001 << locationIndex)) > 0));
+										CLB_ReportItemsMask_GB_GTCFG_MaskSetting.SetItemChecked(maskIndex, ((intReportItemsMask & (0x0001 << maskIndex)) > 0));
 									}
 									if (int.TryParse(xmlCommandNode.Attributes["PowerSavingEnable"].InnerText, out temp))
 										CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex = temp;
@@ -192,9 +192,9 @@ namespace GV200MT
 									// EventMask item i.
 									int intEventMask = Convert.ToInt32(xmlCommandNode.Attributes["EventMask"].InnerText, 16);
 									ListBox.ObjectCollection loc3 = CLB_EventMask_GB_GTCFG_MaskSetting.Items;
-									for (int locationIndex = 0; locationIndex < loc3.Count; locationIndex++)
+									for (int maskIndex = 0; maskIndex < loc3.Count; maskIndex++)
 									{
-										CLB_EventMask_GB_GTCFG_MaskSetting.SetItemChecked(locationIndex, ((intEventMask & (0x0001 << locationIndex)) > 0));
+										CLB_EventMask_GB_GTCFG_MaskSetting.SetItemChecked(maskIndex, ((intEventMask & (0x0001 << maskIndex)) > 0));
 									}
 									if (int.TryParse(xmlCommandNode.Attributes["BackupBatteryOn"].InnerText, out temp))
 										CB_BackupBatteryOn_GB_GTCFG_BooleanSetting.Checked = temp > 0;
@@ -445,11 +445,11 @@ namespace GV200MT
 										NUD_CheckInterval_GB_GTFRI_BasicSetting.Value = temp;
 									// ReportMask is hex, with bit i mapping to item i, the same as
 									// the GTCFG masks.
-									int intBuffInterval0 = Convert.ToInt32(xmlCommandNode.Attributes["ReportMask"].InnerText, 16);
+									int intReportMask = Convert.ToInt32(xmlCommandNode.Attributes["ReportMask"].InnerText, 16);
 									ListBox.ObjectCollection loc2 = CLB_ReportMask_GB_GTFRI_OtherSetting.Items;
-									for (int locationIndex = 0; locationIndex < loc2.Count; locationIndex++)
+									for (int maskIndex = 0; maskIndex < loc2.Count; maskIndex++)
 									{
-										CLB_ReportMask_GB_GTFRI_OtherSetting.SetItemChecked(locationIndex, ((intBuffInterval0 & (0x0001 << locationIndex)) > 0));
+										CLB_ReportMask_GB_GTFRI_OtherSetting.SetItemChecked(maskIndex, ((intReportMask & (0x0001 << maskIndex)) > 0));
 									}
 									if (int.TryParse(xmlCommandNode.Attributes["CornerReport"].InnerText, out temp))
 										NUD_CornerReport_GB_GTFRI_OtherSetting.Value = temp;
@@ -617,11 +617,11 @@ namespace GV200MT
 										CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex = temp;
 									// DayOfWork is a hex bit mask in which bit i checks day item
 									// i. For example, 0x1F checks items 0 to 4.
-									int intBuffInterval0 = Convert.ToInt32(xmlCommandNode.Attributes["DayOfWork"].InnerText, 16);
+									int intDayOfWork = Convert.ToInt32(xmlCommandNode.Attributes["DayOfWork"].InnerText, 16);
 									ListBox.ObjectCollection w1 = CLB_DayOfWork_GB_GTOWH_BasicSetting.Items;
-									for (int workingIndex = 0; workingIndex < w1.Count; workingIndex++)
+									for (int maskIndex = 0; maskIndex < w1.Count; maskIndex++)
 									{
-										CLB_DayOfWork_GB_GTOWH_BasicSetting.SetItemChecked(workingIndex, ((intBuffInterval0 & (0x0001 << workingIndex)) > 0));
+										CLB_DayOfWork_GB_GTOWH_BasicSetting.SetItemChecked(maskIndex, ((intDayOfWork & (0x0001 << maskIndex)) > 0));
 									}
 									TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text = xmlCommandNode.Attributes["WorkingHoursStart1"].InnerText;
 									TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text = xmlCommandNode.Attributes["WorkingHoursEnd1"].InnerText;
@@ -862,35 +862,35 @@ namespace GV200MT
 								{
 									// Each GTHRM mask is hex, and bit i maps to item i of its own
 									// checked list. All five attributes must be present.
-									int intBuffInterval0 = Convert.ToInt32(xmlCommandNode.Attributes["ACKMask"].InnerText, 16);
+									int intACKMask = Convert.ToInt32(xmlCommandNode.Attributes["ACKMask"].InnerText, 16);
 									ListBox.ObjectCollection hrmack = CLB_ACKMask_GB_GTHRM_MaskSettings.Items;
 									for (int maskIndex = 0; maskIndex < hrmack.Count; maskIndex++)
 									{
-										CLB_ACKMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intBuffInterval0 & (0x0001 << maskIndex)) > 0));
+										CLB_ACKMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intACKMask & (0x0001 << maskIndex)) > 0));
 									}
-									int intBuffInterval1 = Convert.ToInt32(xmlCommandNode.Attributes["ResponseMask"].InnerText, 16);
+									int intResponseMask = Convert.ToInt32(xmlCommandNode.Attributes["ResponseMask"].InnerText, 16);
 									ListBox.ObjectCollection hrmres = CLB_ResponseMask_GB_GTHRM_MaskSettings.Items;
 									for (int maskIndex = 0; maskIndex < hrmres.Count; maskIndex++)
 									{
-										CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intBuffInterval1 & (0x0001 << maskIndex)) != 0));
+										CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intResponseMask & (0x0001 << maskIndex)) != 0));
 									}
-									int intBuffInterval2 = Convert.ToInt32(xmlCommandNode.Attributes["EventMask"].InnerText, 16);
+									int intEventMask = Convert.ToInt32(xmlCommandNode.Attributes["EventMask"].InnerText, 16);
 									ListBox.ObjectCollection hrmeve = CLB_EventMask_GB_GTHRM_MaskSettings.Items;
 									for (int maskIndex = 0; maskIndex < hrmeve.Count; maskIndex++)
 									{
-										CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intBuffInterval2 & (0x0001 << maskIndex)) != 0));
+										CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intEventMask & (0x0001 << maskIndex)) != 0));
 									}
-									int intBuffInterval3 = Convert.ToInt32(xmlCommandNode.Attributes["InformationMask"].InnerText, 16);
+									int intInformationMask = Convert.ToInt32(xmlCommandNode.Attributes["InformationMask"].InnerText, 16);
 									ListBox.ObjectCollection hrmpre = CLB_InformationMask_GB_GTHRM_MaskSettings.Items;
 									for (int maskIndex = 0; maskIndex < hrmpre.Count; maskIndex++)
 									{
-										CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intBuffInterval3 & (0x0001 << maskIndex)) > 0));
+										CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intInformationMask & (0x0001 << maskIndex)) > 0));
 									}
-									int intBuffInterval4 = Convert.ToInt32(xmlCommandNode.Attributes["HBDMask"].InnerText, 16);
+									int intHBDMask = Convert.ToInt32(xmlCommandNode.Attributes["HBDMask"].InnerText, 16);
 									ListBox.ObjectCollection hrmhbd = CLB_HBDMask_GB_GTHRM_MaskSettings.Items;
 									for (int maskIndex = 0; maskIndex < hrmhbd.Count; maskIndex++)
 									{
-										CLB_HBDMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intBuffInterval4 & (0x0001 << maskIndex)) > 0));
+										CLB_HBDMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intHBDMask & (0x0001 << maskIndex)) > 0));
 									}
 								}
 								break;
