@@ -213,7 +213,7 @@ namespace GV200MT
             // Id 100 must match the case in WndProc and the id in UnregisterHotKey.
             HotKey.RegisterHotKey(this.Handle, 100, HotKey.KeyModifiers.Ctrl, Keys.L);
         }
-        private void MainForm_Leave(object sender, EventArgs e)
+        private void MainForm_Deactivate(object sender, EventArgs e)
         {
             HotKey.UnregisterHotKey(this.Handle, 100);
         }
@@ -679,12 +679,12 @@ namespace GV200MT
             Settings.Default.Save();
         }
 
-        private void UpdateExecutiveStatus(string status, CommandStatus parm, object nouse)
+        private void UpdateExecutiveStatus(string status, CommandStatus cmdStatus, object nouse)
         {
             // Invoke runs the update on the UI thread and blocks the caller until it returns. This
             // is required because replies arrive on the serial port's worker thread.
             delegateUpdateStatus d = UpdateExecutiveStatusInner;
-            this.Invoke(d, status, parm, nouse);
+            this.Invoke(d, status, cmdStatus, nouse);
         }
 
         /// <summary>
@@ -849,7 +849,7 @@ namespace GV200MT
                     && !atLastCommand.Text.Equals("Private Command")
                     && !atLastCommand.bReExecute)
                 {
-                    switch ((CommandStatus)parm)
+                    switch (cmdStatus)
                     {
                         case CommandStatus.OK:
                             if (atLastCommand.Text.IndexOf("Read") >= 0)
@@ -893,10 +893,10 @@ namespace GV200MT
             #endregion
         }
 
-        private void UpdateCurrentStatus(string imei, string ver, string v2)
+        private void UpdateCurrentStatus(string imei, string ver, string subVersion)
         {
             delegateUpdateStatus d = UpdateCurrentStatusInner;
-            this.Invoke(d, imei, ver, v2);
+            this.Invoke(d, imei, ver, subVersion);
         }
 
         bool CompareVersion(out bool bHigher)
@@ -957,7 +957,7 @@ namespace GV200MT
             return false;
         }
 
-        private void UpdateCurrentStatusInner(object imei, object ver, object v2)
+        private void UpdateCurrentStatusInner(object imei, object ver, object subVersion)
         {
             #region Update COM status LED
             string strStatus = "Nothing";
@@ -980,9 +980,9 @@ namespace GV200MT
             #endregion
 
             #region Check if current tools match the firmware version of connected unit
-            // Only callers passing a non-empty v2 trigger the firmware check, which the shown code
-            // does only after a SubEdition line parses.
-            if ((this.spCOM != null) && (this.spCOM.IsOpen) && (v2.ToString() != ""))
+            // Only callers passing a non-empty subVersion trigger the firmware check:
+            // spCOM_DataReceived passes one only after a SubEdition line parses.
+            if ((this.spCOM != null) && (this.spCOM.IsOpen) && (subVersion.ToString() != ""))
             {
                 var bHigher = false;
                 if (!CompareVersion(out bHigher))

@@ -623,7 +623,7 @@ namespace GV200MT
             this.Text = "Welcome - GV200 Manage Tool V2.01";
             this.Shown += new System.EventHandler(this.MainForm_Shown);
             this.Activated += new System.EventHandler(this.MainForm_Activated);
-            this.Deactivate += new System.EventHandler(this.MainForm_Leave);
+            this.Deactivate += new System.EventHandler(this.MainForm_Deactivate);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.MS_Main.ResumeLayout(false);
             this.MS_Main.PerformLayout();
