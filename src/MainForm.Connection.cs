@@ -720,13 +720,13 @@ namespace GV200MT
                                 atLastCommand.Step = CommandStep.ReadVersion;
                                 this.iCommandTimeout = Program.COMMAND_TIMEOUT;
                                 this.TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL;
-                                this.SendData(atLastCommand.Command[1]);
+                                this.SendData(atLastCommand.Command[(int)CommandStep.ReadVersion]);
                                 return;
                             }
                             else if (cmdStatus == CommandStatus.ERROR)
                             {
                                 this.iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                this.SendData(atLastCommand.Command[0]);
+                                this.SendData(atLastCommand.Command[(int)CommandStep.StopSlowClock]);
                                 return;
                             }
                             break;
@@ -735,13 +735,13 @@ namespace GV200MT
                             {
                                 atLastCommand.Step = CommandStep.ReadIMEI;
                                 this.iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                this.SendData(atLastCommand.Command[2]);
+                                this.SendData(atLastCommand.Command[(int)CommandStep.ReadIMEI]);
                                 return;
                             }
                             else if (cmdStatus == CommandStatus.ERROR)
                             {
                                 this.iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                this.SendData(atLastCommand.Command[1]);
+                                this.SendData(atLastCommand.Command[(int)CommandStep.ReadVersion]);
                                 return;
                             }
                             break;
@@ -750,13 +750,13 @@ namespace GV200MT
                             {
                                 atLastCommand.Step = CommandStep.ExecuteCommand;
                                 this.iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                this.SendData(atLastCommand.Command[3]);
+                                this.SendData(atLastCommand.Command[(int)CommandStep.ExecuteCommand]);
                                 return;
                             }
                             else if (cmdStatus == CommandStatus.ERROR)
                             {
                                 this.iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                this.SendData(atLastCommand.Command[2]);
+                                this.SendData(atLastCommand.Command[(int)CommandStep.ReadIMEI]);
                                 return;
                             }
                             break;
@@ -773,7 +773,7 @@ namespace GV200MT
                                     {
                                         atLastCommand.Step = CommandStep.OpenSlowClock;
                                         this.iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                        this.SendData(atLastCommand.Command[4]);
+                                        this.SendData(atLastCommand.Command[(int)CommandStep.OpenSlowClock]);
                                         return;
                                     }
                                 }
@@ -845,7 +845,7 @@ namespace GV200MT
                 // serial receive thread waits too until the dialog is closed.
                 if (!Settings.Default.HiddenPromptAfterFinished
                     && this.onExecuteATCommand == null
-                    && !atLastCommand.Command[3].Equals("AT")
+                    && !atLastCommand.Command[(int)CommandStep.ExecuteCommand].Equals("AT")
                     && !atLastCommand.Text.Equals("Private Command")
                     && !atLastCommand.bReExecute)
                 {
@@ -862,7 +862,7 @@ namespace GV200MT
                                 // IndexOf > 0 means "GTCFG" must appear after some prefix, such as
                                 // "AT+"; a command starting with it would not match. After such a
                                 // save, the password in use becomes the newly entered one.
-                                if (atLastCommand.Command[3].IndexOf("GTCFG") > 0)
+                                if (atLastCommand.Command[(int)CommandStep.ExecuteCommand].IndexOf("GTCFG") > 0)
                                 {
                                     Program.strPassword = this.TB_NewPassword_GB_GTCFG_OtherSetting.Text;
                                     this.UpdateAllCommandBox("EVENT");
