@@ -178,8 +178,7 @@ namespace GV200MT
 									// so an item at index 32 or higher would test bit (index mod
 									// 32) again.
 									int intReportItemsMask = Convert.ToInt32(xmlCommandNode.Attributes["ReportItemsMask"].InnerText, 16);
-									ListBox.ObjectCollection loc1 = CLB_ReportItemsMask_GB_GTCFG_MaskSetting.Items;
-									for (int maskIndex = 0; maskIndex < loc1.Count; maskIndex++)
+									for (int maskIndex = 0; maskIndex < CLB_ReportItemsMask_GB_GTCFG_MaskSetting.Items.Count; maskIndex++)
 									{
 										// Every item is written, not only the set bits, so items
 										// left checked on the page are cleared when their bit is
@@ -191,8 +190,7 @@ namespace GV200MT
 									// Same hex mask rule as ReportItemsMask, with bit i mapping to
 									// EventMask item i.
 									int intEventMask = Convert.ToInt32(xmlCommandNode.Attributes["EventMask"].InnerText, 16);
-									ListBox.ObjectCollection loc3 = CLB_EventMask_GB_GTCFG_MaskSetting.Items;
-									for (int maskIndex = 0; maskIndex < loc3.Count; maskIndex++)
+									for (int maskIndex = 0; maskIndex < CLB_EventMask_GB_GTCFG_MaskSetting.Items.Count; maskIndex++)
 									{
 										CLB_EventMask_GB_GTCFG_MaskSetting.SetItemChecked(maskIndex, ((intEventMask & (0x0001 << maskIndex)) > 0));
 									}
@@ -385,8 +383,7 @@ namespace GV200MT
 									// within the list length, otherwise indexing throws.
 									READDATA_GTIOB_ITEM readIOBItem = READDATA_GTIOB_ITEM_LIST[CB_IOBID_GB_GTIOB_InputSetting.SelectedIndex];
 									int intInputMask = readIOBItem.InputMask;
-									ListBox.ObjectCollection inpmask = CLB_InputMask_GB_GTIOB_InputSetting.Items;
-									for (int maskIndex = 0; maskIndex < inpmask.Count; maskIndex++)
+									for (int maskIndex = 0; maskIndex < CLB_InputMask_GB_GTIOB_InputSetting.Items.Count; maskIndex++)
 									{
 										// Same bit-to-item rule as the other masks. For example,
 										// InputMask 0x3 checks items 0 and 1.
@@ -394,8 +391,7 @@ namespace GV200MT
 											((intInputMask & (0x0001 << maskIndex)) > 0));
 									}
 									int intTriggerMask = readIOBItem.TriggerMask;
-									ListBox.ObjectCollection trimask = CLB_TriggerMask_GB_GTIOB_InputSetting.Items;
-									for (int maskIndex = 0; maskIndex < trimask.Count; maskIndex++)
+									for (int maskIndex = 0; maskIndex < CLB_TriggerMask_GB_GTIOB_InputSetting.Items.Count; maskIndex++)
 									{
 										CLB_TriggerMask_GB_GTIOB_InputSetting.SetItemChecked(maskIndex, 
 											((intTriggerMask & (0x0001 << maskIndex)) > 0));
@@ -446,8 +442,7 @@ namespace GV200MT
 									// ReportMask is hex, with bit i mapping to item i, the same as
 									// the GTCFG masks.
 									int intReportMask = Convert.ToInt32(xmlCommandNode.Attributes["ReportMask"].InnerText, 16);
-									ListBox.ObjectCollection loc2 = CLB_ReportMask_GB_GTFRI_OtherSetting.Items;
-									for (int maskIndex = 0; maskIndex < loc2.Count; maskIndex++)
+									for (int maskIndex = 0; maskIndex < CLB_ReportMask_GB_GTFRI_OtherSetting.Items.Count; maskIndex++)
 									{
 										CLB_ReportMask_GB_GTFRI_OtherSetting.SetItemChecked(maskIndex, ((intReportMask & (0x0001 << maskIndex)) > 0));
 									}
@@ -618,8 +613,7 @@ namespace GV200MT
 									// DayOfWork is a hex bit mask in which bit i checks day item
 									// i. For example, 0x1F checks items 0 to 4.
 									int intDayOfWork = Convert.ToInt32(xmlCommandNode.Attributes["DayOfWork"].InnerText, 16);
-									ListBox.ObjectCollection w1 = CLB_DayOfWork_GB_GTOWH_BasicSetting.Items;
-									for (int maskIndex = 0; maskIndex < w1.Count; maskIndex++)
+									for (int maskIndex = 0; maskIndex < CLB_DayOfWork_GB_GTOWH_BasicSetting.Items.Count; maskIndex++)
 									{
 										CLB_DayOfWork_GB_GTOWH_BasicSetting.SetItemChecked(maskIndex, ((intDayOfWork & (0x0001 << maskIndex)) > 0));
 									}
@@ -863,32 +857,27 @@ namespace GV200MT
 									// Each GTHRM mask is hex, and bit i maps to item i of its own
 									// checked list. All five attributes must be present.
 									int intACKMask = Convert.ToInt32(xmlCommandNode.Attributes["ACKMask"].InnerText, 16);
-									ListBox.ObjectCollection hrmack = CLB_ACKMask_GB_GTHRM_MaskSettings.Items;
-									for (int maskIndex = 0; maskIndex < hrmack.Count; maskIndex++)
+									for (int maskIndex = 0; maskIndex < CLB_ACKMask_GB_GTHRM_MaskSettings.Items.Count; maskIndex++)
 									{
 										CLB_ACKMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intACKMask & (0x0001 << maskIndex)) > 0));
 									}
 									int intResponseMask = Convert.ToInt32(xmlCommandNode.Attributes["ResponseMask"].InnerText, 16);
-									ListBox.ObjectCollection hrmres = CLB_ResponseMask_GB_GTHRM_MaskSettings.Items;
-									for (int maskIndex = 0; maskIndex < hrmres.Count; maskIndex++)
+									for (int maskIndex = 0; maskIndex < CLB_ResponseMask_GB_GTHRM_MaskSettings.Items.Count; maskIndex++)
 									{
 										CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intResponseMask & (0x0001 << maskIndex)) != 0));
 									}
 									int intEventMask = Convert.ToInt32(xmlCommandNode.Attributes["EventMask"].InnerText, 16);
-									ListBox.ObjectCollection hrmeve = CLB_EventMask_GB_GTHRM_MaskSettings.Items;
-									for (int maskIndex = 0; maskIndex < hrmeve.Count; maskIndex++)
+									for (int maskIndex = 0; maskIndex < CLB_EventMask_GB_GTHRM_MaskSettings.Items.Count; maskIndex++)
 									{
 										CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intEventMask & (0x0001 << maskIndex)) != 0));
 									}
 									int intInformationMask = Convert.ToInt32(xmlCommandNode.Attributes["InformationMask"].InnerText, 16);
-									ListBox.ObjectCollection hrmpre = CLB_InformationMask_GB_GTHRM_MaskSettings.Items;
-									for (int maskIndex = 0; maskIndex < hrmpre.Count; maskIndex++)
+									for (int maskIndex = 0; maskIndex < CLB_InformationMask_GB_GTHRM_MaskSettings.Items.Count; maskIndex++)
 									{
 										CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intInformationMask & (0x0001 << maskIndex)) > 0));
 									}
 									int intHBDMask = Convert.ToInt32(xmlCommandNode.Attributes["HBDMask"].InnerText, 16);
-									ListBox.ObjectCollection hrmhbd = CLB_HBDMask_GB_GTHRM_MaskSettings.Items;
-									for (int maskIndex = 0; maskIndex < hrmhbd.Count; maskIndex++)
+									for (int maskIndex = 0; maskIndex < CLB_HBDMask_GB_GTHRM_MaskSettings.Items.Count; maskIndex++)
 									{
 										CLB_HBDMask_GB_GTHRM_MaskSettings.SetItemChecked(maskIndex, ((intHBDMask & (0x0001 << maskIndex)) > 0));
 									}

@@ -106,8 +106,7 @@ namespace GV200MT
                         // The mask is hexadecimal, and bit i drives list item i. For example, "1F"
                         // checks items 0 to 4 and clears the rest.
                         int reportitemsmask = Convert.ToInt32(body[8], 16);
-                        System.Windows.Forms.CheckedListBox.ObjectCollection chklstReportItems = CLB_ReportItemsMask_GB_GTCFG_MaskSetting.Items;
-                        for (int i = 0; i < chklstReportItems.Count; i++)
+                        for (int i = 0; i < CLB_ReportItemsMask_GB_GTCFG_MaskSetting.Items.Count; i++)
                         {
                             // 1 << i uses only the low five bits of i. A list longer than 32 items
                             // would reuse bits from the start, so each mask list needs 32 items or
@@ -116,8 +115,7 @@ namespace GV200MT
                         }
                         CB_PowerSavingEnable_GB_GTCFG_BooleanSetting.SelectedIndex = int.Parse(body[10]);
                         int eventmask = Convert.ToInt32(body[11], 16);
-                        System.Windows.Forms.CheckedListBox.ObjectCollection chklstEventItems = CLB_EventMask_GB_GTCFG_MaskSetting.Items;
-                        for (int i = 0; i < chklstEventItems.Count; i++)
+                        for (int i = 0; i < CLB_EventMask_GB_GTCFG_MaskSetting.Items.Count; i++)
                         {
                             CLB_EventMask_GB_GTCFG_MaskSetting.SetItemChecked(i, ((eventmask & (1 << i)) > 0));
                         }
@@ -342,8 +340,7 @@ namespace GV200MT
                         NUD_CheckInterval_GB_GTFRI_BasicSetting.Value = int.Parse(body[8]);
                         NUD_MaxSend_GB_GTFRI_OtherSetting.Value = int.Parse(body[4]);
                         int reportmask = Convert.ToInt32(body[12], 16);
-                        System.Windows.Forms.CheckedListBox.ObjectCollection chklstReportMaskItems = CLB_ReportMask_GB_GTFRI_OtherSetting.Items;
-                        for (int i = 0; i < chklstReportMaskItems.Count; i++)
+                        for (int i = 0; i < CLB_ReportMask_GB_GTFRI_OtherSetting.Items.Count; i++)
                         {
                             CLB_ReportMask_GB_GTFRI_OtherSetting.SetItemChecked(i, ((reportmask & (1 << i)) > 0));
                         }
@@ -492,8 +489,7 @@ namespace GV200MT
                     case "GTOWH":
                         CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex = int.Parse(body[2]);
                         int workday = Convert.ToInt32(body[3], 16);
-                        System.Windows.Forms.CheckedListBox.ObjectCollection chklstDay = CLB_DayOfWork_GB_GTOWH_BasicSetting.Items;
-                        for (int i = 0; i < chklstDay.Count; i++)
+                        for (int i = 0; i < CLB_DayOfWork_GB_GTOWH_BasicSetting.Items.Count; i++)
                         {
                             CLB_DayOfWork_GB_GTOWH_BasicSetting.SetItemChecked(i, ((workday & (1 << i)) > 0));
                         }
@@ -700,34 +696,29 @@ namespace GV200MT
                         // The ACK mask is hexadecimal. Bit i drives list item i, as in the other
                         // masks.
                         int ackmask = Convert.ToInt32(body[4], 16);
-                        System.Windows.Forms.CheckedListBox.ObjectCollection chklstACKMask = CLB_ACKMask_GB_GTHRM_MaskSettings.Items;
-                        for (int i = 0; i < chklstACKMask.Count; i++)
+                        for (int i = 0; i < CLB_ACKMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                         {
                             CLB_ACKMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((ackmask & (1 << i)) > 0));
                         }
                         // The response and event masks are parsed as uint. In the test below, uint
                         // & int promotes to long, so bit 31 of these two masks is tested too.
                         uint responsemask = Convert.ToUInt32(body[5], 16);
-                        System.Windows.Forms.CheckedListBox.ObjectCollection chklstResponseMask = CLB_ResponseMask_GB_GTHRM_MaskSettings.Items;
-                        for (int i = 0; i < chklstResponseMask.Count; i++)
+                        for (int i = 0; i < CLB_ResponseMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                         {
                             CLB_ResponseMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((responsemask & (1 << i)) != 0));
                         }
                         uint hrmEventMask = Convert.ToUInt32(body[6], 16);
-                        System.Windows.Forms.CheckedListBox.ObjectCollection chklstEventMask = CLB_EventMask_GB_GTHRM_MaskSettings.Items;
-                        for (int i = 0; i < chklstEventMask.Count; i++)
+                        for (int i = 0; i < CLB_EventMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                         {
                             CLB_EventMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((hrmEventMask & (1 << i)) != 0));
                         }
                         int informationmask = Convert.ToInt32(body[7], 16);
-                        System.Windows.Forms.CheckedListBox.ObjectCollection chklstInfoMask = CLB_InformationMask_GB_GTHRM_MaskSettings.Items;
-                        for (int i = 0; i < chklstInfoMask.Count; i++)
+                        for (int i = 0; i < CLB_InformationMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                         {
                             CLB_InformationMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((informationmask & (1 << i)) > 0));
                         }
                         int hbdmask = Convert.ToInt32(body[8], 16);
-                        System.Windows.Forms.CheckedListBox.ObjectCollection chklstHBDMask = CLB_HBDMask_GB_GTHRM_MaskSettings.Items;
-                        for (int i = 0; i < chklstHBDMask.Count; i++)
+                        for (int i = 0; i < CLB_HBDMask_GB_GTHRM_MaskSettings.Items.Count; i++)
                         {
                             CLB_HBDMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((hbdmask & (1 << i)) > 0));
                         }

@@ -69,8 +69,7 @@ namespace GV200MT
                 // Each checked item sets the bit whose number equals its position in the list. For
                 // example, checking items 0, 2 and 3 gives 1 + 4 + 8 = 13, which is saved as "D".
                 // Reordering the list items therefore changes what a saved mask means.
-                CheckedListBox.ObjectCollection ReportItemsMask_Items = CLB_ReportItemsMask_GB_GTCFG_MaskSetting.Items;
-                for (int i = 0; i < ReportItemsMask_Items.Count; ++i)
+                for (int i = 0; i < CLB_ReportItemsMask_GB_GTCFG_MaskSetting.Items.Count; ++i)
                 {
                     if (CLB_ReportItemsMask_GB_GTCFG_MaskSetting.GetItemChecked(i))
                     {
@@ -83,8 +82,7 @@ namespace GV200MT
                 int EventMask = 0;
                 // This mask uses the same bit-per-item rule as ReportItemsMask but comes from a
                 // separate list, so the two masks are independent.
-                CheckedListBox.ObjectCollection EventMask_Items = CLB_EventMask_GB_GTCFG_MaskSetting.Items;
-                for (int i = 0; i < EventMask_Items.Count; ++i)
+                for (int i = 0; i < CLB_EventMask_GB_GTCFG_MaskSetting.Items.Count; ++i)
                 {
                     if (CLB_EventMask_GB_GTCFG_MaskSetting.GetItemChecked(i))
                     {
@@ -161,8 +159,7 @@ namespace GV200MT
                 int ReportMask = 0;
                 // The bit-per-item rule is the same as above: checking items 1 and 4 gives 2 + 16
                 // = 18, which is saved as "12".
-                CheckedListBox.ObjectCollection ReportMask_Items = CLB_ReportMask_GB_GTFRI_OtherSetting.Items;
-                for (int i = 0; i < ReportMask_Items.Count; ++i)
+                for (int i = 0; i < CLB_ReportMask_GB_GTFRI_OtherSetting.Items.Count; ++i)
                 {
                     if (CLB_ReportMask_GB_GTFRI_OtherSetting.GetItemChecked(i))
                     {
@@ -234,8 +231,7 @@ namespace GV200MT
                 int DayOfWork = 0;
                 // Each checked day sets the bit for its list position. Checking the first five
                 // items gives 1 + 2 + 4 + 8 + 16 = 31, saved as "1F".
-                CheckedListBox.ObjectCollection DayOfWork_Items = CLB_DayOfWork_GB_GTOWH_BasicSetting.Items;
-                for (int i = 0; i < DayOfWork_Items.Count; ++i)
+                for (int i = 0; i < CLB_DayOfWork_GB_GTOWH_BasicSetting.Items.Count; ++i)
                 {
                     if (CLB_DayOfWork_GB_GTOWH_BasicSetting.GetItemChecked(i))
                     {
@@ -293,8 +289,7 @@ namespace GV200MT
                 int ACKMask = 0;
                 // The ACK mask uses the same bit-per-item rule as the other masks. Checking only
                 // item 0 gives "1".
-                CheckedListBox.ObjectCollection ACKMask_Items = CLB_ACKMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < ACKMask_Items.Count; ++i)
+                for (int i = 0; i < CLB_ACKMask_GB_GTHRM_MaskSettings.Items.Count; ++i)
                 {
                     if (CLB_ACKMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
@@ -304,8 +299,7 @@ namespace GV200MT
                 //ResponseMask
                 int ResponseMask = 0;
                 // The response mask uses the same bit-per-item rule and comes from its own list.
-                CheckedListBox.ObjectCollection ResponseMask_Items = CLB_ResponseMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < ResponseMask_Items.Count; ++i)
+                for (int i = 0; i < CLB_ResponseMask_GB_GTHRM_MaskSettings.Items.Count; ++i)
                 {
                     if (CLB_ResponseMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
@@ -316,8 +310,7 @@ namespace GV200MT
                 int EventMask_Mask = 0;
                 // This variable is named EventMask_Mask so it stays apart from the GTCFG EventMask
                 // above, although both are written as an attribute named EventMask.
-                CheckedListBox.ObjectCollection EventMask_Mask_Items = CLB_EventMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < EventMask_Mask_Items.Count; ++i)
+                for (int i = 0; i < CLB_EventMask_GB_GTHRM_MaskSettings.Items.Count; ++i)
                 {
                     if (CLB_EventMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
@@ -328,8 +321,7 @@ namespace GV200MT
                 int InformationMask = 0;
                 // The information mask uses the same bit-per-item rule, with bit i set when item i
                 // is checked.
-                CheckedListBox.ObjectCollection InformationMask_Items = CLB_InformationMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < InformationMask_Items.Count; ++i)
+                for (int i = 0; i < CLB_InformationMask_GB_GTHRM_MaskSettings.Items.Count; ++i)
                 {
                     if (CLB_InformationMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
@@ -340,8 +332,7 @@ namespace GV200MT
                 int HBDMask = 0;
                 // The HBD mask uses the same bit-per-item rule, with bit i set when item i is
                 // checked.
-                CheckedListBox.ObjectCollection HBDMask_Items = CLB_HBDMask_GB_GTHRM_MaskSettings.Items;
-                for (int i = 0; i < HBDMask_Items.Count; ++i)
+                for (int i = 0; i < CLB_HBDMask_GB_GTHRM_MaskSettings.Items.Count; ++i)
                 {
                     if (CLB_HBDMask_GB_GTHRM_MaskSettings.GetItemChecked(i))
                     {
