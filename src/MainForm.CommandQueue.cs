@@ -240,8 +240,7 @@ namespace GV200MT
 
         private void NI_Main_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            FormWindowState fwsStatus = this.WindowState;
-            if (fwsStatus == FormWindowState.Minimized)
+            if (this.WindowState == FormWindowState.Minimized)
             {
                 WindowState = FormWindowState.Normal;
                 return;

@@ -230,8 +230,7 @@ namespace GV200MT
             {
                 case WM_HOTKEY:
                     // For WM_HOTKEY, WParam carries the id given to RegisterHotKey.
-                    IntPtr i = m.WParam;
-                    int id = i.ToInt32();
+                    int id = m.WParam.ToInt32();
                     switch (id)
                     {
                         case 100:
@@ -505,15 +504,13 @@ namespace GV200MT
                 return;
             }
             this.m_IsReceiving = true;
-            string strMessage = "";
             if (e.EventType == System.IO.Ports.SerialData.Chars)
             {
                 try
                 {
-                    strMessage = this.spCOM.ReadExisting();
                     // ReadExisting may return partial or several lines. The parser buffers them,
                     // and the loop drains every complete sentence now available.
-                    this.myParser.Write(strMessage);
+                    this.myParser.Write(this.spCOM.ReadExisting());
                     Sentence s = null;
                     while ((s = this.myParser.NextSentence()) != null)
                     {
