@@ -117,13 +117,13 @@ namespace GV200MT
 										CB_BufferMode_GB_GTSRI_OtherSetting.SelectedIndex = temp;
 									TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text = xmlCommandNode.Attributes["MainServerIP"].InnerText;
 									if (int.TryParse(xmlCommandNode.Attributes["MainServerPort"].InnerText, out temp))
-										NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Value = (decimal)temp;
+										NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Value = temp;
 									IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.Text = xmlCommandNode.Attributes["BackupServerIP"].InnerText;
 									if (int.TryParse(xmlCommandNode.Attributes["BackupServerPort"].InnerText, out temp))
-										NUD_BackupServerPort_GB_GTSRI_BackendServerSetting.Value = (decimal)temp;
+										NUD_BackupServerPort_GB_GTSRI_BackendServerSetting.Value = temp;
 									TB_SMSGateway_GB_GTSRI_OtherSetting.Text = xmlCommandNode.Attributes["SMSGateway"].InnerText;
 									if (int.TryParse(xmlCommandNode.Attributes["HeartbeatInterval"].InnerText, out temp))
-										NUD_HeartbeatInterval_GB_GTSRI_OtherSetting.Value = (decimal)temp;
+										NUD_HeartbeatInterval_GB_GTSRI_OtherSetting.Value = temp;
 									if (int.TryParse(xmlCommandNode.Attributes["SACKEnable"].InnerText, out temp))
 										CB_SACKEnable_GB_GTSRI_OtherSetting.Checked = temp > 0;
 									if (int.TryParse(xmlCommandNode.Attributes["ProtocolFormat"].InnerText, out temp))
@@ -141,13 +141,13 @@ namespace GV200MT
 										CB_BufferMode_GB_GTQSS_OtherSetting.SelectedIndex = temp;
 									TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text = xmlCommandNode.Attributes["MainServerIP"].InnerText;
 									if (int.TryParse(xmlCommandNode.Attributes["MainServerPort"].InnerText, out temp))
-										NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value = (decimal)temp;
+										NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value = temp;
 									IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Text = xmlCommandNode.Attributes["BackupServerIP"].InnerText;
 									if (int.TryParse(xmlCommandNode.Attributes["BackupServerPort"].InnerText, out temp))
-										NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value = (decimal)temp;
+										NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value = temp;
 									TB_SMSGateway_GB_GTQSS_OtherSetting.Text = xmlCommandNode.Attributes["SMSGateway"].InnerText;
 									if (int.TryParse(xmlCommandNode.Attributes["HeartbeatInterval"].InnerText, out temp))
-										NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value = (decimal)temp;
+										NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value = temp;
 									if (int.TryParse(xmlCommandNode.Attributes["SACKEnable"].InnerText, out temp))
 										CB_SACKEnable_GB_GTQSS_OtherSetting.Checked = temp > 0;
 									if (int.TryParse(xmlCommandNode.Attributes["ProtocolFormat"].InnerText, out temp))
