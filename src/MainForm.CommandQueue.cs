@@ -29,8 +29,8 @@ namespace GV200MT
                 }
                 else
                 {
-                    // In slow-clock mode the current step is resent on every tick until the status
-                    // leaves Executing.
+                    // In slow-clock mode the Init or ExecuteCommand step is resent on every tick
+                    // until the status leaves Executing.
                     if (Program.bEnableSlowClockControl && atLastCommand.Status == CommandStatus.Executing)
                     {
                         if (atLastCommand.Step == CommandStep.Init)
@@ -210,8 +210,7 @@ namespace GV200MT
                 atc.Status = CommandStatus.Executing;
                 atc.bReExecute = true;
                 ListViewItem lvi = (ListViewItem)atc.Obj;
-                // Sub-item 3 is the Status column, matching the export order ID, Text, Command,
-                // Status.
+                // Sub-item 3 is the Result column: ID, Text, DateTime, Result.
                 lvi.SubItems[3].Text = atc.Status.ToString();
 
                 //add to queue

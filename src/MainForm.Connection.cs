@@ -443,7 +443,7 @@ namespace GV200MT
         }
         #endregion
 
-        #region Momitor USB Status
+        #region Monitor USB Status
         private void MEW_WatchDeletion_EventArrived(object sender, EventArrivedEventArgs e)
         {
             // WMI raises the event on its own thread; the port and the controls belong to the UI thread.
@@ -526,7 +526,7 @@ namespace GV200MT
                         {
                             // Example: "+ABC:1,2,3" gives head "ABC" and parms {"1","2","3"}. A
                             // "+" line without ":" makes Substring throw. The catch below then
-                            // drops the rest of the sentences from this read.
+                            // leaves the rest of the sentences buffered until the next read.
                             var pos = rawString.IndexOf(":");
                             var head = rawString.Substring(1, pos - 1);
                             var body = rawString.Substring(pos + 1);
@@ -1069,8 +1069,7 @@ namespace GV200MT
             atc.bForceResendUntilSucceed = bForce;
             atc.iMessageHangup = iHangupTime;
 
-            // Columns are ID, Text, SendTime and Result. Index 3 is updated when the command
-            // finishes.
+            // Columns are ID, Text, SendTime and Result. Index 3 shows the latest status.
             string[] str = { atc.ID.ToString(), atc.Text, atc.SendTime, atc.Result };
             ListViewItem lvi = new ListViewItem(str);
             lvi.Tag = atc;

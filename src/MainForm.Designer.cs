@@ -38,7 +38,8 @@ namespace GV200MT
         }
 
         /// <summary>
-        /// Creates the controls and components that the other parts lay out.
+        /// Creates most of the controls and components that the other parts lay out; Part2
+        /// creates the rest.
         /// </summary>
         private void InitializeComponentPart1()
         {

@@ -175,8 +175,7 @@ namespace GV200MT
                     this.dicCommands.Add(key, "Open SlowClock");
                 }
             }
-            // If nothing was queued, the buttons stay enabled and no completion dialog will
-            // appear.
+            // If nothing was queued, the buttons stay enabled.
             if (this.dicCommands.Count > 0)
             {
                 this.TSSB_RealAll.Enabled = false;

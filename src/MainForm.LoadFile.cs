@@ -274,8 +274,8 @@ namespace GV200MT
 										CB_Mode_GB_GTAIS_BasicSetting.SelectedIndex = temp;
 									// Thresholds are range-checked before they are assigned, so an
 									// out-of-range number keeps the current value and does not
-									// throw. Other NumericUpDown assignments in this method have
-									// no such guard.
+									// throw. Only the GTAIS, GTEPS and GTMAI thresholds have
+									// this guard.
 									if (int.TryParse(xmlCommandNode.Attributes["MinThreshold"].InnerText, out temp))
 										if (temp >= NUD_MinThreshold_GB_GTAIS_BasicSetting.Minimum && temp <= NUD_MinThreshold_GB_GTAIS_BasicSetting.Maximum)
 											NUD_MinThreshold_GB_GTAIS_BasicSetting.Value = temp;
@@ -790,8 +790,7 @@ namespace GV200MT
 										CB_OutputStatus_GB_GTHBM_OutputSetting.Checked = temp > 0;
 									// Duration and ToggleTimes are parsed as decimal here, unlike
 									// the int parsing in other output groups. A fractional value
-									// is therefore accepted if the control's DecimalPlaces allows
-									// it.
+									// is therefore accepted as it is.
 									if (decimal.TryParse(xmlCommandNode.Attributes["Duration"].InnerText, out tempDecimal))
 										NUD_Duration_GB_GTHBM_OutputSetting.Value = tempDecimal;
 									if (decimal.TryParse(xmlCommandNode.Attributes["ToggleTimes"].InnerText, out tempDecimal))
@@ -958,13 +957,13 @@ namespace GV200MT
 								}
 								break;
 						}
-						// The preview is refreshed once per command node, with the "READALL" mode,
-						// after its controls are set. The refresh runs for unknown Types too,
-						// passing the raw Type text.
+						// The preview is refreshed once per command node, after its controls
+						// are set (UpdateCommandBoxInner ignores "READALL"). The refresh runs
+						// for unknown Types too, passing the raw Type text.
 						UpdateCommandBoxInner(xmlCommandNode.Attributes["Type"].InnerText, null, "READALL");
 					}
 					// After all nodes are applied, the preview of the visible tab is refreshed
-					// again in the normal mode. This way the shown command matches the loaded
+					// again. This way the shown command matches the loaded
 					// values.
 					UpdateCommandBoxInner(TC_MainLayout.SelectedTab.Text, null, "");
 					// Success is reported only when every node was applied without throwing.

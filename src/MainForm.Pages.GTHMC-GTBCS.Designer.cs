@@ -1,8 +1,7 @@
 namespace GV200MT {
     public partial class MainForm : System.Windows.Forms.Form, System.IDisposable {
         /// <summary>
-        /// Lays out the idling, hour meter, harsh driving, call whitelist and output pages, with
-        /// each NumericUpDown's Minimum and Maximum capping its entry.
+        /// Lays out the idling, hour meter, harsh driving, call whitelist and button call pages.
         /// </summary>
         private void InitializeComponentPart10() {
             this.label222.Name = "label222";

@@ -12,7 +12,7 @@ namespace GV200MT
 		#region 3.17 TP_GTDIS: Digital Input Port Setting
 
 		/// <summary>
-		/// Spinner values are unit counts: input 4 debounce 400 × 50 ms = 20 s.
+		/// Lays out the digital input, multi analog input and input/output binding pages.
 		/// </summary>
 		private void InitializeComponentPart8()
 		{

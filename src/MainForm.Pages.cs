@@ -59,8 +59,8 @@ namespace GV200MT
             CB_BufferMode_GB_GTQSS_OtherSetting.SelectedIndex = 0;
             CB_BufferMode_GB_GTSRI_OtherSetting.SelectedIndex = 0;
             CLB_GSMReport_GB_GTCFG_OtherFunctionSettings.SelectedIndex = 0;
-            // Unlike the other boxes, these defaults are not the first item. The indexes must stay
-            // within the designer item lists.
+            // The call filter and the baud rate do not default to the first item. The indexes must
+            // stay within the designer item lists.
             CB_CallFilter_GB_WLT_MainSettings.SelectedIndex = 1;
             CB_OutputID_GB_BCS_OutputSettings.SelectedIndex = 0;
             CB_LocationByCall_GB_GTCFG_BooleanSetting.SelectedIndex = 0;

@@ -15,7 +15,7 @@ namespace GV200MT
         //读回数据 刷新界面
         private void UpdateReadDataInner(object cmdHead, object bodys, object nouse)
         {
-            // Replies to a private command never refresh the settings screens, the command log or
+            // Replies to a private command never refresh the settings screens, the command box or
             // the status. The check runs before anything is parsed, so such a reply can't throw
             // here either.
             if (atLastCommand.Text.Equals("Private Command"))
@@ -28,12 +28,12 @@ namespace GV200MT
             // body[0] and body[1] are the two leading fields passed on to the status at the end.
             String[] body= (String[])bodys;
             // A parse failure or an out-of-range control value part way through a case leaves the
-            // fields before it updated and the rest unchanged. It also skips the command-log and
+            // fields before it updated and the rest unchanged. It also skips the command-box and
             // status update below, because control jumps straight to the catch.
             try
             {
                 // A command with no case here fills no screen, but it still reaches the
-                // command-log and status update.
+                // command-box and status update.
                 switch (command)
                 {
                     case "EGMR":
@@ -351,7 +351,7 @@ namespace GV200MT
                     case "GTGEO":
                         #region
                         // The reply holds five geofence groups, 14 fields apart, starting at
-                        // body[2], body[16], body[30], body[44] and body[58]. The last two fields
+                        // body[2], body[16], body[30], body[44] and body[58]. The last four fields
                         // of each group are not read, so the reply needs at least 68 fields.
                         READDATA_GTGEO_ITEM_LIST[0] = new READDATA_GTGEO_ITEM()
                         {
@@ -483,7 +483,7 @@ namespace GV200MT
                             CB_InputIDOfWakeup_GB_GTURT_MainSettings.SelectedIndex = 1;
                         }
                         break;
-                    // GTDAT fills no screen and only reaches the log and status update.
+                    // GTDAT fills no screen and only reaches the command box and status update.
                     case "GTDAT":
                         break;
                     case "GTOWH":
@@ -536,7 +536,7 @@ namespace GV200MT
                         }
                         break;
                     // Three analog inputs, 11 fields apart, starting at body[2], body[13] and
-                    // body[24]. Each group's first field and its fifth field (body[7], [18], [29])
+                    // body[24]. Each group's first field and its sixth field (body[7], [18], [29])
                     // are not read.
                     case "GTMAI":
                         int voltage;
@@ -649,9 +649,9 @@ namespace GV200MT
                         break;
                     case "GTHBM":
                         CB_HarshBehaviorMonitoringEnable_GB_GTHBM_BasicSetting.Checked = int.Parse(body[2]) > 0;
-                        // The speed bands are read at body[5], body[9] and body[14], with their
-                        // brake and acceleration values right after. The fields in between are not
-                        // read.
+                        // The high and medium speeds are read at body[5] and body[9], each with its
+                        // brake and acceleration values right after; the low band has only those two,
+                        // at body[14] and body[15]. The fields in between are not read.
                         NUD_HighSpeed_GB_GTHBM_BasicSetting.Value = int.Parse(body[5]);
                         NUD_HighSpeedVhb_GB_GTHBM_BasicSetting.Value = int.Parse(body[6]);
                         NUD_HighSpeedVha_GB_GTHBM_BasicSetting.Value = int.Parse(body[7]);
@@ -723,7 +723,7 @@ namespace GV200MT
                             CLB_HBDMask_GB_GTHRM_MaskSettings.SetItemChecked(i, ((hbdmask & (1 << i)) > 0));
                         }
                         break;
-                    // CREG fills no screen and only reaches the log and status update.
+                    // CREG fills no screen and only reaches the command box and status update.
                     case "CREG":
                         // CREG,<CmdId>... ...<DeviceName><CR>
                         // CREG,<TO>,<ID>,<DateTime>,<DeviceName><CR>
@@ -775,8 +775,8 @@ namespace GV200MT
                         break;
                 }
                 
-                // A reply to "Read IMEI & Version" is logged with an empty tag. Every other read
-                // is tagged "READ".
+                // The command box of this command is rebuilt from the refreshed fields; the
+                // third argument is not used.
                 if (atLastCommand.Text.Equals("Read IMEI & Version"))
                 {
                     UpdateCommandBox(cmdHead.ToString(), null, "");
@@ -786,7 +786,7 @@ namespace GV200MT
                     UpdateCommandBox(cmdHead.ToString(), null, "READ");
                 }
                 // The status update needs the two leading fields. A shorter body updates the
-                // command log only.
+                // command box only.
                 if (body.Length >= 2)
                 {
                     Program.Device_ProtocolVer = body[0];
@@ -796,7 +796,7 @@ namespace GV200MT
             catch (Exception e)
             {
                 // Every parse or range failure ends here. It is logged and not rethrown, so the
-                // caller never sees it, and the command log and status stay unchanged for that
+                // caller never sees it, and the command box and status stay unchanged for that
                 // reply.
                 Program.WriteSystemLog(e);
             }

@@ -191,7 +191,7 @@ namespace GV200MT
                     else
                     {
                         // An empty slot gets GEOID equal to its index and a Radius of 50, and
-                        // every other field is 0. Radius is the only field here that is not 0.
+                        // every other field is 0.
                         GTGEOCommandStr += string.Format(" GEOID{0}=\"{1}\" Mode{0}=\"{2}\" Latitude{0}=\"{3}\" Longitude{0}=\"{4}\" Radius{0}=\"{5}\" CheckInterval{0}=\"{6}\" OutputID{0}=\"{7}\" OutputStatus{0}=\"{8}\" Duration{0}=\"{9}\" ToggleTimes{0}=\"{10}\" ",
                             new object[] {i, i, 0,0,0,50,0,0,0,0,0
                             });

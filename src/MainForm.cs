@@ -26,8 +26,8 @@ namespace GV200MT
         public ManagementEventWatcher MEW_WatchDeletion; //Remove Port refresh
 
         /// <summary>
-        /// Until it is assigned, this field holds the enum default, Parity.None (value 0). A port
-        /// opened before it is set therefore uses no parity.
+        /// Never assigned, so it holds the enum default, Parity.None (value 0): every port is
+        /// opened with no parity.
         /// </summary>
         Parity parityMode;
 
@@ -48,8 +48,7 @@ namespace GV200MT
         /// </summary>
         public RawComView rcvForm;
         /// <summary>
-        /// Starts false for every new form instance. It is public, so other forms can read it as
-        /// well as this one.
+        /// Starts false for every new form instance; set once the load has finished.
         /// </summary>
         public bool bInitComplete;
         /// <summary>
@@ -117,8 +116,8 @@ namespace GV200MT
         private Label label84;
         private ToolStripMenuItem helpToolStripMenuItem;
         /// <summary>
-        /// Context menu for the command log list. Its items are the delete, delete-all, re-execute
-        /// and clear-queue entries declared near it.
+        /// Context menu for the command log list: re-execute, delete, delete all, export, export
+        /// all and clear queue.
         /// </summary>
         private ContextMenuStrip CMS_ATLog;
         private ToolStripSeparator toolStripSeparator1;
@@ -163,7 +162,7 @@ namespace GV200MT
         private ToolStripSeparator toolStripSeparator4;
         private ToolStripButton TSB_SwitchConnection;
         /// <summary>
-        /// Public so other forms can show balloon messages. A NotifyIcon can stay in the tray after
+        /// A NotifyIcon can stay in the tray after
         /// the process exits unless it is hidden or disposed first.
         /// </summary>
         public NotifyIcon NI_Main;
@@ -1205,8 +1204,8 @@ namespace GV200MT
         private LinkLabel LL_GTFSI;
         private Label label420;
         /// <summary>
-        /// The second hour meter count has its own enable combo, declared two lines below. The two
-        /// meters are set through separate controls.
+        /// The second hour meter count has its own enable combo, CB_HourMeter2Enable, declared
+        /// below. The two meters are set through separate controls.
         /// </summary>
         private TextBox TB_Initial2HourMeterCount_GB_GTHMC_BasicSetting;
         private Label label419;

@@ -41,7 +41,8 @@ namespace GV200MT.Component
         }
 
         /// <summary>
-        /// The size the designer gives for the expanded group; 0,0 means its own designed size.
+        /// The size the designer gives for the expanded group; expanding restores the height the
+        /// group had when it was collapsed.
         /// </summary>
         public Size ExpandToSize { get; set; }
 
